@@ -14,6 +14,7 @@ using System.Runtime.InteropServices;
 		/// The bridge's status is discarded, so this method always returns 0, even if the shutdown
 		/// reports an error.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ShutDownApp")]
 		internal static int ShutDownApp(uint sessionId)
 		{
 
@@ -26,6 +27,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetIFBW_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetIFBW")]
 		internal static int SetIFBW(uint sessionId, uint value)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetIFBW(sessionId, value));
@@ -33,6 +35,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetAveragingFactor_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetAveragingFactor")]
 		internal static int SetAveragingFactor(uint sessionId, uint value)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetAveragingFactor(sessionId, value));
@@ -40,6 +43,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetAveragingOnOff_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetAveragingOnOff")]
 		internal static int SetAveragingOnOff(uint sessionId, ushort value)
 		{
 			// Only a value of exactly 1 turns averaging on. Zero, 2, 0xFFFF and every other value
@@ -64,6 +68,7 @@ using System.Runtime.InteropServices;
 		/// The value pointer must refer to writable memory. It is written after the bridge call
 		/// returns, whatever status the bridge reports.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetAveragingOnOff")]
 		internal unsafe static int GetAveragingOnOff(uint sessionId, ushort * value)
 		{
 			bool bConstant = true;
@@ -92,6 +97,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetAveragingType_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetAveragingType")]
 		internal unsafe static int SetAveragingType(uint sessionId, uint value)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetAveragingType(sessionId, value));
@@ -99,6 +105,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ResetAveragingCount_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "ResetAveragingCount")]
 		internal unsafe static int ResetAveragingCount(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ResetAveragingCount(sessionId));
@@ -109,6 +116,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only mode == 1 enables smoothing for the trace. Any other value disables it.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetSmoothingMode")]
 		internal unsafe static int SetSmoothingMode(uint sessionId, uint traceNum, ushort mode)
 		{
 			// This in an interop function
@@ -131,6 +139,7 @@ using System.Runtime.InteropServices;
 		/// The same flag convention applies as in GetAveragingOnOff: *mode becomes 1 for true and 0
 		/// otherwise, and it is written regardless of the status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetSmoothingMode")]
 		internal unsafe static int GetSmoothingMode(uint sessionId, uint traceNum, ushort* mode)
 		{
 			// This in an interop function
@@ -158,6 +167,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// The percentage passes through unchanged. Any range check belongs to the bridge.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetSmoothingPercentage")]
 		internal unsafe static int SetSmoothingPercentage(uint sessionId, uint traceNum, float percentage)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetSmoothingPercentage(sessionId, traceNum, percentage));
@@ -170,6 +180,7 @@ using System.Runtime.InteropServices;
 		/// The port number is a signed 16-bit value. Negative values are passed through as they
 		/// are.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetInternalSrcPwr")]
 		internal static int SetInternalSrcPwr(uint sessionId, Int16 portNumber, float pwrLevel)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetInternalSrcPwr(sessionId, portNumber, pwrLevel));
@@ -178,6 +189,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetStartFrequency_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetStartFrequency")]
 		internal static int SetStartFrequency(uint sessionId, double start)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetStartFrequency(sessionId, start));
@@ -186,6 +198,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetStopFrequency_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetStopFrequency")]
 		internal static int SetStopFrequency(uint sessionId, double stop)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetStopFrequency(sessionId, stop));
@@ -194,6 +207,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCenterFrequency_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetCenterFrequency")]
 		internal static int SetCenterFrequency(uint sessionId, double center)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCenterFrequency(sessionId, center));
@@ -202,6 +216,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetSpanFrequency_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetSpanFrequency")]
 		internal static int SetSpanFrequency(uint sessionId, double span)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetSpanFrequency(sessionId, span));
@@ -214,6 +229,7 @@ using System.Runtime.InteropServices;
 		/// The point count goes through unchanged as uint. Compare
 		/// SetFrequencyOrIndexBasedSegmentedSweepNumberOfPoints, which narrows to int.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetNumberOfFrequencyPoints")]
 		internal static int SetNumberOfFrequencyPoints(uint sessionId, uint numPoints)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetNumberOfFrequencyPoints(sessionId, numPoints));
@@ -222,6 +238,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCwFrequency_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetCwFrequency")]
 		internal static int SetCwFrequency(uint sessionId, double cwFreq)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCwFrequency(sessionId, cwFreq));
@@ -233,6 +250,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// CW mode is enabled only when cwOnOff is exactly 1.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetCwMode")]
 		internal static int SetCwMode(uint sessionId, ushort cwOnOff)
 		{
 			byte cwOnVal;
@@ -252,6 +270,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *cwOnOff receives 1 or 0 and is written even when the bridge returns a failure status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetCwMode")]
 		internal unsafe static int GetCwMode(uint sessionId, ushort* cwOnOff)
 		{
 			// This in an interop function
@@ -277,6 +296,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCwNumberOfPoints_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetCwNumberOfPoints")]
 		internal static int SetCwNumberOfPoints(uint sessionId, uint cwPoints)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCwNumberOfPoints(sessionId, cwPoints));
@@ -289,6 +309,7 @@ using System.Runtime.InteropServices;
 		/// The flag is converted into 1 or 0 in *isHigh, which is written unconditionally after the
 		/// bridge call.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetExistingRFCalHighSensistivity")]
 		internal unsafe static int GetExistingRFCalHighSensistivity(uint sessionId, ushort* isHigh)
 		{
 			// This in an interop function
@@ -314,6 +335,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetRFCalType_x00_unsigned_int_x00_short_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetRFCalType")]
 		internal static int SetRFCalType(uint sessionId, Int16 portNUmber, uint calType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetRFCalType(sessionId, portNUmber, calType));
@@ -322,6 +344,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_AbortCurrentRFCal_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "AbortCurrentRFCal")]
 		internal static int AbortCurrentRFCal(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.AbortCurrentRFCal(sessionId));
@@ -334,6 +357,7 @@ using System.Runtime.InteropServices;
 		/// *status holds the bridge's bool as 1 or 0. The returned int is the separate call status,
 		/// not this flag.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetRFCalStatus")]
 		internal unsafe static int GetRFCalStatus(uint sessionId, ushort* status)
 		{
 			// This in an interop function
@@ -361,6 +385,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only status == 1 is passed as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetRFCalStatus")]
 		internal static int SetRFCalStatus(uint sessionId, ushort status)
 		{
 			// This in an interop function
@@ -379,6 +404,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_MeasureReflectionStandard_x00_unsigned_int_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "MeasureReflectionStandard")]
 		internal static int MeasureReflectionStandard(uint sessionId, uint type, Int16 portNumber)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.MeasureReflectionStandard(sessionId, type, portNumber));
@@ -387,6 +413,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_MeasureTransmissionStandard_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "MeasureTransmissionStandard")]
 		internal static int MeasureTransmissionStandard(uint sessionId)
 		{
 			// The bridge call takes a second argument, which this wrapper always fixes at 1.
@@ -397,6 +424,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_MeasureIsolationStandard_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "MeasureIsolationStandard")]
 		internal static int MeasureIsolationStandard(uint sessionId)
 		{
 			// As with the transmission standard, the second argument is always 1 here.
@@ -406,6 +434,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetRFCalComplete_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetRFCalComplete")]
 		internal static int SetRFCalComplete(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetRFCalComplete(sessionId));
@@ -417,6 +446,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// The existence flag becomes 1 or 0 in *status, written regardless of the returned status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetRFCalExistStatus")]
 		internal unsafe static int GetRFCalExistStatus(uint sessionId, ushort* status)
 		{
 			// This in an interop function
@@ -441,6 +471,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_BeginAutoCalCalibration_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "BeginAutoCalCalibration")]
 		internal static int BeginAutoCalCalibration(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.BeginAutoCalCalibration(sessionId));
@@ -454,6 +485,7 @@ using System.Runtime.InteropServices;
 		/// ANSI code page. Characters outside that code page cannot be passed through this entry
 		/// point.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "LoadAutoCalCharacterizationFile")]
 		internal unsafe static int LoadAutoCalCharacterizationFile(uint sessionId, sbyte* pathName)
 		{
 			// This in an interop function
@@ -469,6 +501,7 @@ using System.Runtime.InteropServices;
 		/// The same ANSI, zero-terminated conversion as LoadAutoCalCharacterizationFile applies to
 		/// the save path.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SaveAutoCalCharacterizationFile")]
 		internal unsafe static int SaveAutoCalCharacterizationFile(uint sessionId, sbyte* pathName)
 		{
 			// This in an interop function
@@ -482,6 +515,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// The port name is converted from a zero-terminated ANSI string before being forwarded.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetComPort")]
 		internal unsafe static int SetComPort(uint sessionId, sbyte* comPort)
 		{
 			// This in an interop function
@@ -492,6 +526,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetAutoCalThruType_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetAutoCalThruType")]
 		internal static int SetAutoCalThruType(uint sessionId, uint type)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetAutoCalThruType(sessionId, type));
@@ -503,6 +538,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only isLeft == 1 means the left orientation. Every other value is sent as false.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetAutoCalModuleOrientation")]
 		internal static int SetAutoCalModuleOrientation(uint sessionId, Int16 portNum, ushort isLeft)
 		{
 			byte isLeft1;
@@ -523,6 +559,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *isLeft is set to 1 or 0 for the given port after the bridge call, whatever its status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetAutoCalModuleOrientation")]
 		internal unsafe static int GetAutoCalModuleOrientation(uint sessionId, Int16 portNum, ushort* isLeft)
 		{
 			// This in an interop function
@@ -547,6 +584,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_AbortAutoCal_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "AbortAutoCal")]
 		internal static int AbortAutoCal(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.AbortAutoCal(sessionId));
@@ -559,6 +597,7 @@ using System.Runtime.InteropServices;
 		/// *status reports completion as 1 or 0. The return value reports only whether the query
 		/// itself succeeded.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "IsAutoCalibrationComplete")]
 		internal unsafe static int IsAutoCalibrationComplete(uint sessionId, ushort *status)
 		{
 			// This in an interop function
@@ -582,6 +621,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ContinueAutoCalWithTrueThruConnected_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "ContinueAutoCalWithTrueThruConnected")]
 		internal static int ContinueAutoCalWithTrueThruConnected(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ContinueAutoCalWithTrueThruConnected(sessionId));
@@ -590,6 +630,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ContinueAutoCalWithIsolationConnected_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "ContinueAutoCalWithIsolationConnected")]
 		internal static int ContinueAutoCalWithIsolationConnected(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ContinueAutoCalWithIsolationConnected(sessionId));
@@ -601,6 +642,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// The readiness flag is written as 1 or 0 before the status is returned.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "IsReadyForTrueThru")]
 		internal unsafe static int IsReadyForTrueThru(uint sessionId, ushort* status)
 		{
 			// This in an interop function
@@ -628,6 +670,7 @@ using System.Runtime.InteropServices;
 		/// The same convention applies: 1 means ready, 0 means not ready, and the value is written
 		/// regardless of the status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "IsReadyForIsolationAfterACTrueThru")]
 		internal unsafe static int IsReadyForIsolationAfterACTrueThru(uint sessionId, ushort* status)
 		{
 			// This in an interop function
@@ -651,6 +694,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTrueThruLength_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetTrueThruLength")]
 		internal static int SetTrueThruLength(uint sessionId, double trueThruLength)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTrueThruLength(sessionId, trueThruLength));
@@ -659,6 +703,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTrueThruImpedance_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetTrueThruImpedance")]
 		internal static int SetTrueThruImpedance(uint sessionId, double trueThruImpedance)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTrueThruImpedance(sessionId, trueThruImpedance));
@@ -667,6 +712,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTrueThruLineLoss_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetTrueThruLineLoss")]
 		internal static int SetTrueThruLineLoss(uint sessionId, double trueThruLineLoss)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTrueThruLineLoss(sessionId, trueThruLineLoss));
@@ -675,6 +721,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTrueThruReferenceFrequency_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetTrueThruReferenceFrequency")]
 		internal static int SetTrueThruReferenceFrequency(uint sessionId, double trueThruRefFrequency)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTrueThruReferenceFrequency(sessionId, trueThruRefFrequency));
@@ -683,6 +730,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_GetIsThruReciprocal_x00_unsigned_int_x00_unsigned_short___
+		[UnmanagedCallersOnly(EntryPoint = "GetIsThruReciprocal")]
 		internal unsafe static int GetIsThruReciprocal(uint sessionId, ushort* isThruReciprocal)
 		{
 			// This in an interop function
@@ -710,6 +758,7 @@ using System.Runtime.InteropServices;
 		/// This method builds the bool directly rather than through a byte, but the rule is the
 		/// same: only 1 is true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetIsThruReciprocal")]
 		internal static int SetIsThruReciprocal(uint sessionId, ushort isThruReciprocal)
 		{
 			// This in an interop function
@@ -731,6 +780,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *status holds 1 only when the bridge reports true. It is written even if the call fails.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "IsAutoCalibrationSuccessful")]
 		internal unsafe static int IsAutoCalibrationSuccessful(uint sessionId, ushort* status)
 		{
 			// This in an interop function
@@ -758,6 +808,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *isComplete follows the 1-or-0 convention and is written unconditionally.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetIsCompleteNeededMeasurement")]
 		internal unsafe static int GetIsCompleteNeededMeasurement(uint sessionId, ushort* isComplete)
 		{
 			// This in an interop function
@@ -785,6 +836,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *done follows the 1-or-0 convention and is written unconditionally.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetIsLastRFStandardMeasurementDone")]
 		internal unsafe static int GetIsLastRFStandardMeasurementDone(uint sessionId, ushort* done)
 		{
 			// This in an interop function
@@ -809,6 +861,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetConnectorType_x00_unsigned_int_x00_short_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetConnectorType")]
 		internal static int SetConnectorType(uint sessionId, Int16 portNUmber, uint connectorType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetConnectorType(sessionId, portNUmber, connectorType));
@@ -817,6 +870,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetHoldState_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetHoldState")]
 		internal static int SetHoldState(uint sessionId, uint holdState)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetHoldState(sessionId, holdState));
@@ -829,6 +883,7 @@ using System.Runtime.InteropServices;
 		/// The file path is converted from zero-terminated ANSI text. The type value passes through
 		/// unchanged.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SaveTxtFile")]
 		internal unsafe static int SaveTxtFile(uint sessionId, uint type, sbyte* filePath)
 		{
 			// This in an interop function
@@ -839,6 +894,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveSxPFile_x00_unsigned_int_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "SaveSxPFile")]
 		internal unsafe static int SaveSxPFile(uint sessionId, uint type, sbyte* filePath)
 		{
 			// This in an interop function
@@ -852,6 +908,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// memoryTrace == 1 selects the memory trace. Any other value selects the data trace.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SaveTraceFormattedData")]
 		internal unsafe static int SaveTraceFormattedData(uint sessionId, uint traceNum, sbyte* filePath, ushort memoryTrace)
 		{
 			byte bMemoryTrace;
@@ -874,6 +931,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// As in SaveTraceFormattedData, only memoryTrace == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SaveTraceUnformattedData")]
 		internal unsafe static int SaveTraceUnformattedData(uint sessionId, uint traceNum, sbyte *filePath, ushort memoryTrace)
 		{
 			byte bMemoryTrace;
@@ -893,6 +951,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallSxPFile_x00_unsigned_int_x00_char_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "RecallSxPFile")]
 		internal unsafe static int RecallSxPFile(uint sessionId, sbyte* filePath, uint type)
 		{
 			// This in an interop function
@@ -907,6 +966,7 @@ using System.Runtime.InteropServices;
 		/// This forwards to the bridge method RecallFormattedData, whose name differs from the
 		/// exported one. Only intoMemory == 1 is true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "RecallTraceFormattedData")]
 		internal unsafe static int RecallTraceFormattedData(uint sessionId, uint traceNum, sbyte* filePath, ushort intoMemory)
 		{
 			byte bIntoMemory;
@@ -929,6 +989,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// This forwards to RecallUnformattedData. Only intoMemory == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "RecallTraceUnformattedData")]
 		internal unsafe static int RecallTraceUnformattedData(uint sessionId, uint traceNum, sbyte* filePath, ushort intoMemory)
 		{
 			byte bIntoMemory;
@@ -948,6 +1009,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallSetupAndCal_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "RecallSetupAndCal")]
 		internal unsafe static int RecallSetupAndCal(uint sessionId, sbyte* filePath)
 		{
 			// This in an interop function
@@ -958,6 +1020,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallSetup_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "RecallSetup")]
 		internal unsafe static int RecallSetup(uint sessionId, sbyte* filePath)
 		{
 			// This in an interop function
@@ -968,6 +1031,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveSetupAndCal_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "SaveSetupAndCal")]
 		internal unsafe static int SaveSetupAndCal(uint sessionId, sbyte* filePath)
 		{
 			// This in an interop function
@@ -978,6 +1042,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveSetup_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "SaveSetup")]
 		internal unsafe static int SaveSetup(uint sessionId, sbyte* filePath)
 		{
 			// This in an interop function
@@ -988,6 +1053,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_Preset_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "Preset")]
 		internal static int Preset(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.Preset(sessionId));
@@ -1000,6 +1066,7 @@ using System.Runtime.InteropServices;
 		/// The bridge is called with a fixed false argument, and the caller's result slot is then
 		/// set to 0 whatever the bridge reports.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "PerformSelfTest")]
 		internal unsafe static int PerformSelfTest(uint sessionId, ushort * selfTestResult)
 		{
 			// This in an interop function
@@ -1017,6 +1084,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// bCommit is forwarded as true only when it equals 1.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetResponse")]
 		internal static int SetResponse(uint sessionId, uint traceNum, uint response, ushort bCommit)
 		{
 
@@ -1040,6 +1108,7 @@ using System.Runtime.InteropServices;
         /// because the copy length comes from the returned array, not from readCount. For example,
         /// 401 points need 1604 bytes.
         /// </summary>
+        [UnmanagedCallersOnly(EntryPoint = "GetTraceFormattedDataValues")]
         internal unsafe static int GetTraceFormattedDataValues(uint sessionId, uint traceNum, ushort isMemoryTrace, float *data, uint readCount)
 		{
             int retVal;
@@ -1077,6 +1146,7 @@ using System.Runtime.InteropServices;
         /// buffer must hold that many, and the returned array must have at least arraySize
         /// elements, or Marshal.Copy throws.
         /// </summary>
+        [UnmanagedCallersOnly(EntryPoint = "GetFrequencyValues")]
         internal unsafe static int GetFrequencyValues(uint sessionId, int arraySize, double* data, uint readCount)
         {
             // This in an interop function
@@ -1091,6 +1161,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTriggerSource_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetTriggerSource")]
 		internal static int SetTriggerSource(uint sessionId, uint type)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTriggerSource(sessionId, type));
@@ -1099,6 +1170,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTriggerEdge_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetTriggerEdge")]
 		internal static int SetTriggerEdge(uint sessionId, uint edge)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTriggerEdge(sessionId, edge));
@@ -1107,6 +1179,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetBackplaneLineSelection_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetBackplaneLineSelection")]
 		internal static int SetBackplaneLineSelection(uint sessionId, uint lineNum)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetBackplaneLineSelection(sessionId, lineNum));
@@ -1119,6 +1192,7 @@ using System.Runtime.InteropServices;
 		/// Only the call status is returned. The flag itself is fetched afterwards through
 		/// GetLastReadTriggerReady.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ReadTriggerReadyFlag")]
 		internal static int ReadTriggerReadyFlag(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ReadTriggerReadyFlag(sessionId));
@@ -1130,6 +1204,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// This reports the flag captured by the last ReadTriggerReadyFlag call, as 1 or 0.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetLastReadTriggerReady")]
 		internal unsafe static int GetLastReadTriggerReady(uint sessionId, ushort * triggerReady)
 		{
 			// This in an interop function
@@ -1155,6 +1230,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetNumberOfVerticalDivisions_x00_unsigned_int_x00_unsigned_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetNumberOfVerticalDivisions")]
 		internal static int SetNumberOfVerticalDivisions(uint sessionId, ushort verticalDiv)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetNumberOfVerticalDivisions(sessionId, verticalDiv));
@@ -1163,6 +1239,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferenceLine_x00_unsigned_int_x00_unsigned_int_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetReferenceLine")]
 		internal static int SetReferenceLine(uint sessionId, uint traceNum, ushort refLine)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetReferenceLine(sessionId, traceNum, refLine));
@@ -1171,6 +1248,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferenceValue_x00_unsigned_int_x00_unsigned_int_x00_float
+		[UnmanagedCallersOnly(EntryPoint = "SetReferenceValue")]
 		internal static int SetReferenceValue(uint sessionId, uint traceNum, float referenceVal)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetReferenceValue(sessionId, traceNum, referenceVal));
@@ -1179,6 +1257,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTraceFormat_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetTraceFormat")]
 		internal static int SetTraceFormat(uint sessionId, uint traceNum, uint format)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTraceFormat(sessionId, traceNum, format));
@@ -1187,6 +1266,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetNumberOfTraces_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetNumberOfTraces")]
 		internal static int SetNumberOfTraces(uint sessionId, uint numberOfTraces)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetNumberOfTraces(sessionId, numberOfTraces));
@@ -1196,6 +1276,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTraceLayout_x00_unsigned_int_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTraceLayout")]
 		internal static int SetTraceLayout(uint sessionId, uint layoutType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTraceLayout(sessionId, layoutType));
@@ -1204,6 +1285,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetViewTraceMode_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetViewTraceMode")]
 		internal static int SetViewTraceMode(uint sessionId, uint traceNum, uint mode)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetViewTraceMode(sessionId, traceNum, mode));
@@ -1212,6 +1294,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetActiveTraceNum_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetActiveTraceNum")]
 		internal static int SetActiveTraceNum(uint sessionId, uint traceNum)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetActiveTraceNum(sessionId, traceNum));
@@ -1221,6 +1304,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_StoreDataToMemory_x00_unsigned_int_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "StoreDataToMemory")]
 		internal static int StoreDataToMemory(uint sessionId, uint traceNum)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.StoreDataToMemory(sessionId, traceNum));
@@ -1232,6 +1316,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *isAvailable is set to 1 or 0 for the trace and is written unconditionally.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "IsMemoryTraceAvailable")]
 		internal unsafe static int IsMemoryTraceAvailable(uint sessionId, uint traceNum, ushort* isAvailable)
 		{
 			// This in an interop function
@@ -1256,6 +1341,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetDataMemoryMathOperation_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetDataMemoryMathOperation")]
 		internal static int SetDataMemoryMathOperation(uint sessionId, uint traceNum, uint operation)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetDataMemoryMathOperation(sessionId, traceNum, operation));
@@ -1265,6 +1351,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_PerformAutoReferencePlane_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "PerformAutoReferencePlane")]
 		internal static int PerformAutoReferencePlane(uint sessionId, Int16 portNUmber)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.PerformAutoReferencePlane(sessionId, portNUmber));
@@ -1273,6 +1360,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferencePlaneDistance_x00_unsigned_int_x00_short_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetReferencePlaneDistance")]
 		internal static int SetReferencePlaneDistance(uint sessionId, Int16 portNUmber, double distance)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneDistance(sessionId, portNUmber, distance));
@@ -1281,6 +1369,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferencePlaneTime_x00_unsigned_int_x00_short_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetReferencePlaneTime")]
 		internal static int SetReferencePlaneTime(uint sessionId, Int16 portNUmber, double time)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneTime(sessionId, portNUmber, time));
@@ -1289,6 +1378,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetDielectricType_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetDielectricType")]
 		internal static int SetDielectricType(uint sessionId, uint type)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetDielectricType(sessionId, type));
@@ -1297,6 +1387,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetDielectricOtherVal_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetDielectricOtherVal")]
 		internal static int SetDielectricOtherVal(uint sessionId, double val)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetDielectricOtherVal(sessionId, val));
@@ -1305,6 +1396,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferencePlanePhaseOffset_x00_unsigned_int_x00_short_x00_float
+		[UnmanagedCallersOnly(EntryPoint = "SetReferencePlanePhaseOffset")]
 		internal static int SetReferencePlanePhaseOffset(uint sessionId, Int16 portNUmber, float val)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlanePhaseOffset(sessionId, portNUmber, val));
@@ -1313,6 +1405,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferencePlaneLossValue_x00_unsigned_int_x00_short_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetReferencePlaneLossValue")]
 		internal static int SetReferencePlaneLossValue(uint sessionId, Int16 portNUmber, double val)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneLossValue(sessionId, portNUmber, val));
@@ -1321,6 +1414,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetSystemReference_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetSystemReference")]
 		internal static int SetSystemReference(uint sessionId, uint type)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetSystemReference(sessionId, type));
@@ -1329,6 +1423,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetDelayPerPointMode_x00_unsigned_int_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetDelayPerPointMode")]
 		internal static int SetDelayPerPointMode(uint sessionId, ushort onOff)
 		{
 			byte onOff1;
@@ -1349,6 +1444,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *onOff follows the 1-or-0 convention and is written regardless of the status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetDelayPerPointMode")]
 		internal unsafe static int GetDelayPerPointMode(uint sessionId, ushort * onOff)
 		{
 			// This in an interop function
@@ -1372,6 +1468,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetDelayPerPoint_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetDelayPerPoint")]
 		internal static int SetDelayPerPoint(uint sessionId, double delay)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetDelayPerPoint(sessionId, delay));
@@ -1380,6 +1477,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RestartSweepAndInformComplete_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "RestartSweepAndInformComplete")]
 		internal static int RestartSweepAndInformComplete(uint sessionId, uint count)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.RestartSweepAndInformComplete(sessionId, count));
@@ -1392,6 +1490,7 @@ using System.Runtime.InteropServices;
 		/// waitTime is cast from uint to int without a check. Values above int.MaxValue wrap
 		/// negative, for example 0xFFFFFFFF becomes -1.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetSweepCompleteFlag")]
 		internal unsafe static int GetSweepCompleteFlag(uint sessionId, uint waitTime, ushort * sweepComplete)
 		{
 			// This in an interop function
@@ -1416,6 +1515,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetHighSensitivity_x00_unsigned_int_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetHighSensitivity")]
 		internal static int SetHighSensitivity(uint sessionId, ushort isHigh)
 		{
 			byte isHigh1;
@@ -1433,6 +1533,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_GetHighSensitivity_x00_unsigned_int_x00_unsigned_short___
+		[UnmanagedCallersOnly(EntryPoint = "GetHighSensitivity")]
 		internal unsafe static int GetHighSensitivity(uint sessionId, ushort* isHigh)
 		{
 			// This in an interop function
@@ -1460,6 +1561,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only the call status comes back. No temperature value passes through this signature.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ReadTemperature")]
 		internal static int ReadTemperature(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ReadTemperature(sessionId));
@@ -1468,6 +1570,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_FinishEnumerateDevices
+		[UnmanagedCallersOnly(EntryPoint = "FinishEnumerateDevices")]
 		internal static int FinishEnumerateDevices()
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.FinishEnumerateDevices());
@@ -1480,6 +1583,7 @@ using System.Runtime.InteropServices;
 		/// As in GetSweepCompleteFlag, waitTime is reinterpreted as a signed int, so values at or
 		/// above 2^31 arrive negative.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetRegenerateWholeSweepCompleteFlag")]
 		internal unsafe static int GetRegenerateWholeSweepCompleteFlag(uint sessionId, uint waitTime, ushort* completeFlag)
 		{
 			// This in an interop function
@@ -1505,6 +1609,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFirstUseYear_x00_unsigned_int_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "SetFirstUseYear")]
 		internal static int SetFirstUseYear(uint sessionId, uint year)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFirstUseYear(sessionId, year));
@@ -1513,6 +1618,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFirstUseMonth_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetFirstUseMonth")]
 		internal static int SetFirstUseMonth(uint sessionId, uint month)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFirstUseMonth(sessionId, month));
@@ -1521,6 +1627,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFirstUseDay_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetFirstUseDay")]
 		internal static int SetFirstUseDay(uint sessionId, uint day)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFirstUseDay(sessionId, day));
@@ -1529,6 +1636,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFirstUseHour_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetFirstUseHour")]
 		internal static int SetFirstUseHour(uint sessionId, uint hour)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFirstUseHour(sessionId, hour));
@@ -1537,6 +1645,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFirstUseMinute_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetFirstUseMinute")]
 		internal static int SetFirstUseMinute(uint sessionId, uint minute)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFirstUseMinute(sessionId, minute));
@@ -1545,6 +1654,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFirstUseSecond_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetFirstUseSecond")]
 		internal static int SetFirstUseSecond(uint sessionId, uint second)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFirstUseSecond(sessionId, second));
@@ -1558,6 +1668,7 @@ using System.Runtime.InteropServices;
 		/// The fields go to the bridge in year, month, day, hour, minute, second order. No range
 		/// checking is done here.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetFirstUseTimeStamp")]
 		internal static int SetFirstUseTimeStamp(uint sessionId, uint year, uint month, uint day, uint hour, uint minute, uint second)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFirstUseTimeStamp(sessionId, year, month, day, hour, minute, second));
@@ -1569,6 +1680,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// bCommit == 1 is the only value forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetUserDefinedTrace")]
 		internal static int SetUserDefinedTrace(uint sessionId, uint traceNum, uint numer, uint denom, Int16 portNumber, ushort bCommit)
 		{
 			byte bCommit1;
@@ -1590,6 +1702,7 @@ using System.Runtime.InteropServices;
 		/// *isAvailable receives 1 or 0 for the given option number and is written whatever the
 		/// status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "IsOptionAvailable")]
 		internal unsafe static int IsOptionAvailable(uint sessionId, ushort optionNum, ushort* isAvailable)
 		{
 			// This in an interop function
@@ -1618,6 +1731,7 @@ using System.Runtime.InteropServices;
 		/// This forwards to the bridge method WriteSerialNum. The text is converted from
 		/// zero-terminated ANSI.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetSerialNum")]
 		internal unsafe static int SetSerialNum(uint sessionId, sbyte* serialNum)
 		{
 			// This in an interop function
@@ -1628,6 +1742,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ClearServiceLog_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "ClearServiceLog")]
 		internal static int ClearServiceLog(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ClearServiceLog(sessionId));
@@ -1636,6 +1751,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_GetServiceLog_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "GetServiceLog")]
 		internal unsafe static int GetServiceLog(uint sessionId, sbyte* filePath)
 		{
 			// This in an interop function
@@ -1647,6 +1763,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainType_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainType")]
 		internal static int SetTimeDomainType(uint sessionId, uint traceNum, uint timeDomainType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTimeDomainType(sessionId, traceNum, timeDomainType));
@@ -1656,6 +1773,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainDisplayUnit_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainDisplayUnit")]
 		internal static int SetTimeDomainDisplayUnit(uint sessionId, uint traceNum, uint timeDomainDisplayUnit)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTimeDomainDisplayUnit(sessionId, traceNum, timeDomainDisplayUnit));
@@ -1668,6 +1786,7 @@ using System.Runtime.InteropServices;
 		/// bCompute is forwarded as true only when it equals 1. Any other value sets the trip
 		/// definition without requesting recomputation as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainTripDefinition")]
 		internal static int SetTimeDomainTripDefinition(uint sessionId, uint traceNum, uint timeDomainTripDefinition, ushort bCompute)
 		{
 			// This in an interop function
@@ -1686,6 +1805,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupDisplayUnit_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupDisplayUnit")]
 		internal static int SetTimeDomainRangeSetupDisplayUnit(uint sessionId, uint traceNum, uint timeDomainDisplayUnit)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTimeDomainRangeSetupDisplayUnit(sessionId, traceNum, timeDomainDisplayUnit));
@@ -1697,6 +1817,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// For this and the following time-domain setters, only bCompute == 1 becomes true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupStart")]
 		internal static int SetTimeDomainRangeSetupStart(uint sessionId, uint traceNum, double start, ushort bCompute)
 		{
 
@@ -1715,6 +1836,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupStop_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupStop")]
 		internal static int SetTimeDomainRangeSetupStop(uint sessionId, uint traceNum, double stop, ushort bCompute)
 		{
 
@@ -1733,6 +1855,7 @@ using System.Runtime.InteropServices;
 		#endregion
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupSpan_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupSpan")]
 		internal static int SetTimeDomainRangeSetupSpan(uint sessionId, uint traceNum, double span, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1751,6 +1874,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupCenter_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupCenter")]
 		internal static int SetTimeDomainRangeSetupCenter(uint sessionId, uint traceNum, double center, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1768,6 +1892,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupWindowShape_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupWindowShape")]
 		internal static int SetTimeDomainRangeSetupWindowShape(uint sessionId, uint traceNum, uint timeDomainWindowShape, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1785,6 +1910,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupWindowShapeKaisserBesselBeta_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupWindowShapeKaisserBesselBeta")]
 		internal static int SetTimeDomainRangeSetupWindowShapeKaisserBesselBeta(uint sessionId, uint traceNum, double kaisserBesselBetaVal, ushort bCompute)
 		{
 
@@ -1804,6 +1930,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupWindowShapeDolphChebyshevGamma_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupWindowShapeDolphChebyshevGamma")]
 		internal static int SetTimeDomainRangeSetupWindowShapeDolphChebyshevGamma(uint sessionId, uint traceNum, double dolphchebyshevGamma, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1826,6 +1953,7 @@ using System.Runtime.InteropServices;
 		/// Two independent flags are converted. Each is true only when it equals 1, and they are
 		/// passed to the bridge as phasor impulse first, then compute.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupPhasorImpulse")]
 		internal static int SetTimeDomainRangeSetupPhasorImpulse(uint sessionId, uint traceNum, ushort phasorImpulse, ushort bCompute)
 		{
 			byte bCompute1, phasorImpulse1;
@@ -1854,6 +1982,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *phasorImpulse is written as 1 or 0 after the bridge call, whatever its status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetTimeDomainRangeSetupPhasorImpulse")]
 		internal unsafe static int GetTimeDomainRangeSetupPhasorImpulse(uint sessionId, uint traceNum, ushort* phasorImpulse)
 		{
 			// This in an interop function
@@ -1877,6 +2006,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupResponse_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupResponse")]
 		internal static int SetTimeDomainRangeSetupResponse(uint sessionId, uint traceNum, uint response, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1897,6 +2027,7 @@ using System.Runtime.InteropServices;
 		/// Both the extrapolation type and the numeric value are forwarded unchanged. Only the
 		/// compute flag is converted.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupDCTermExtrapolationType")]
 		internal static int SetTimeDomainRangeSetupDCTermExtrapolationType(uint sessionId, uint traceNum, uint extrapolationType, double extrapolation, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1914,6 +2045,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainRangeSetupDCTermExtrapolationMethod_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainRangeSetupDCTermExtrapolationMethod")]
 		internal static int SetTimeDomainRangeSetupDCTermExtrapolationMethod(uint sessionId, uint traceNum, uint extrapolationMethod, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1932,6 +2064,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupDisplayUnit_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupDisplayUnit")]
 		internal static int SetTimeDomainGateSetupDisplayUnit(uint sessionId, uint traceNum, uint displayUnit)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetTimeDomainGateSetupDisplayUnit(sessionId, traceNum, displayUnit));
@@ -1941,6 +2074,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupStart_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupStart")]
 		internal static int SetTimeDomainGateSetupStart(uint sessionId, uint traceNum, double start, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1959,6 +2093,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupStop_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupStop")]
 		internal static int SetTimeDomainGateSetupStop(uint sessionId, uint traceNum, double stop, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1977,6 +2112,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupSpan_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupSpan")]
 		internal static int SetTimeDomainGateSetupSpan(uint sessionId, uint traceNum, double span, ushort bCompute)
 		{
 			bool bCompute1;
@@ -1994,6 +2130,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupCenter_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupCenter")]
 		internal static int SetTimeDomainGateSetupCenter(uint sessionId, uint traceNum, double center, ushort bCompute)
 		{
 			bool bCompute1;
@@ -2012,6 +2149,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupGateFunctionGateShape_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupGateFunctionGateShape")]
 		internal static int SetTimeDomainGateSetupGateFunctionGateShape(uint sessionId, uint traceNum, uint gateShape, ushort bCompute)
 		{
 			bool bCompute1;
@@ -2033,6 +2171,7 @@ using System.Runtime.InteropServices;
 		/// The notch and compute flags are converted separately. Each is true only when it is
 		/// exactly 1.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupNotch")]
 		internal static int SetTimeDomainGateSetupNotch(uint sessionId, uint traceNum, ushort notch, ushort bCompute)
 		{
 			byte bCompute1, notch1;
@@ -2062,6 +2201,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *notch follows the 1-or-0 convention and is written unconditionally.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetTimeDomainGateSetupNotch")]
 		internal unsafe static int GetTimeDomainGateSetupNotch(uint sessionId, uint traceNum, ushort* notch)
 		{
 			// This in an interop function
@@ -2086,6 +2226,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupGateShapeKaisserBesselBeta_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupGateShapeKaisserBesselBeta")]
 		internal static int SetTimeDomainGateSetupGateShapeKaisserBesselBeta(uint sessionId, uint traceNum, double kaisserBesselBetaVal, ushort bCompute)
 		{
 
@@ -2105,6 +2246,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupGateShapeDolphChebyshevGamma_x00_unsigned_int_x00_unsigned_int_x00_double_x00_unsigned_short
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupGateShapeDolphChebyshevGamma")]
 		internal static int SetTimeDomainGateSetupGateShapeDolphChebyshevGamma(uint sessionId, uint traceNum, double dolphchebyshevGamma, ushort bCompute)
 		{
 
@@ -2125,6 +2267,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetTimeDomainGateSetupFunction_x00_unsigned_int_x00_unsigned_int_x00_unsigned_int_x00_unsigned_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetTimeDomainGateSetupFunction")]
 		internal static int SetTimeDomainGateSetupFunction(uint sessionId, uint traceNum, uint gateFunction, ushort bCompute)
 		{
 			// This in an interop function
@@ -2147,6 +2290,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// The password is converted from zero-terminated ANSI text before being forwarded.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "EnableTimeDomainOption")]
 		internal unsafe static int EnableTimeDomainOption(uint sessionId, sbyte* strPassword)
 		{
 			// This in an interop function
@@ -2157,6 +2301,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_DisableTimeDomainOption_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "DisableTimeDomainOption")]
 		internal static int DisableTimeDomainOption(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.DisableTimeDomainOption(sessionId));
@@ -2168,6 +2313,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *bInstalled receives 1 or 0 and is written even on a failure status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "IsTimeDomainOptionInstalled")]
 		internal unsafe static int IsTimeDomainOptionInstalled(uint sessionId, ushort* bInstalled)
 		{
 			// This in an interop function
@@ -2195,6 +2341,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only bCompute == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "RecomputeTimeDomainData")]
 		internal static int RecomputeTimeDomainData(uint sessionId, uint traceNum, ushort bCompute)
 		{
 			// This in an interop function
@@ -2220,6 +2367,7 @@ using System.Runtime.InteropServices;
 		/// The display text is converted from zero-terminated ANSI text. The connector id passes
 		/// through as given.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ChangeUserDefinedLocationDisplayString")]
 		internal unsafe static int ChangeUserDefinedLocationDisplayString(uint sessionId, uint userDefinedConnectorId, sbyte * to)
 		{
 			// This in an interop function
@@ -2230,6 +2378,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_LoadCalKit_x00_unsigned_int_x00_char_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "LoadCalKit")]
 		internal unsafe static int LoadCalKit(uint sessionId, sbyte* strFilename, uint fileType, uint connectorId)
 		{
 			// This in an interop function
@@ -2240,6 +2389,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RestoreStandardCalKit_x00_unsigned_int_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "RestoreStandardCalKit")]
 		internal static int RestoreStandardCalKit(uint sessionId, uint connectorId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.RestoreStandardCalKit(sessionId, connectorId));
@@ -2251,6 +2401,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// This forwards to the bridge method RecallFlatnessPowerCal.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "RecallPowerCal")]
 		internal unsafe static int RecallPowerCal(uint sessionId, sbyte *strFilenameWithPath)
 		{
 			// This in an interop function
@@ -2262,6 +2413,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetSweepType_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetSweepType")]
 		internal static int SetSweepType(uint sessionId, Int16 sweepType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetSweepType(sessionId, sweepType));
@@ -2271,6 +2423,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyPowerCalibrationTargetStopPower_x00_unsigned_int_x00_short_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerCalibrationTargetStopPower")]
 		internal static int SetCWFrequencyPowerCalibrationTargetStopPower(uint sessionId, Int16 portNumber, double stopPower)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCWFrequencyPowerCalibrationTargetStopPower(sessionId, portNumber, stopPower));
@@ -2280,6 +2433,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_PerformCWFrequencyPowerCalibration_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "PerformCWFrequencyPowerCalibration")]
 		internal static int PerformCWFrequencyPowerCalibration(uint sessionId, Int16 portNumber)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.PerformCWFrequencyPowerCalibration(sessionId, portNumber));
@@ -2288,6 +2442,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyPowerCalibrationTargetStartPower_x00_unsigned_int_x00_short_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerCalibrationTargetStartPower")]
 		internal static int SetCWFrequencyPowerCalibrationTargetStartPower(uint sessionId, Int16 portNumber, double startPower)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCWFrequencyPowerCalibrationTargetStartPower(sessionId, portNumber, startPower));
@@ -2296,6 +2451,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveCWFrequencyPowerCalibration_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "SaveCWFrequencyPowerCalibration")]
 		internal unsafe static int SaveCWFrequencyPowerCalibration(uint sessionId, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -2306,6 +2462,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallCWFrequencyPowerCalibration_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "RecallCWFrequencyPowerCalibration")]
 		internal unsafe static int RecallCWFrequencyPowerCalibration(uint sessionId, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -2321,6 +2478,7 @@ using System.Runtime.InteropServices;
 		/// The caller's buffer is read as the initial string and passed by ref. Nothing from the
 		/// bridge is written back into the caller's buffer by this method.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetCWFrequencyPowerCalibrationInstructionString")]
 		internal unsafe static int GetCWFrequencyPowerCalibrationInstructionString(uint sessionId, sbyte* instruction)
 		{
 			// This in an interop function
@@ -2336,6 +2494,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// applyCal == 1 applies the calibration. Every other value is sent as false.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ApplyCWFrequencyPowerCalibration")]
 		internal static int ApplyCWFrequencyPowerCalibration(uint sessionId, Int16 portNumber, ushort applyCal)
 		{
 			byte applyCal1;
@@ -2356,6 +2515,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// cwMode == 1 is the only value that enables CW mode for the segment.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencyOrIndexBasedSegmentedSweepCWMode")]
 		internal static int SetFrequencyOrIndexBasedSegmentedSweepCWMode(uint sessionId, Int16 segment, Int16 FreqOrIndex, ushort cwMode)
 		{
 			byte cwMode1;
@@ -2374,6 +2534,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencyOrIndexBasedSegmentedSweepVariableSpanType_x00_unsigned_int_x00_short_x00_short_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencyOrIndexBasedSegmentedSweepVariableSpanType")]
 		internal static int SetFrequencyOrIndexBasedSegmentedSweepVariableSpanType(uint sessionId, Int16 segment, Int16 FreqOrIndex, Int16 spanType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFrequencyOrIndexBasedSegmentedSweepVariableSpanType(sessionId, segment, FreqOrIndex, spanType));
@@ -2383,6 +2544,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencyOrIndexBasedSegmentedSweepFrequencyOne_x00_unsigned_int_x00_short_x00_short_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencyOrIndexBasedSegmentedSweepFrequencyOne")]
 		internal static int SetFrequencyOrIndexBasedSegmentedSweepFrequencyOne(uint sessionId, Int16 segment, Int16 FreqOrIndex, double f1Freq)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFrequencyOrIndexBasedSegmentedSweepFrequencyOne(sessionId, segment, FreqOrIndex, f1Freq));
@@ -2391,6 +2553,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencyOrIndexBasedSegmentedSweepFrequencyTwo_x00_unsigned_int_x00_short_x00_short_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencyOrIndexBasedSegmentedSweepFrequencyTwo")]
 		internal static int SetFrequencyOrIndexBasedSegmentedSweepFrequencyTwo(uint sessionId, Int16 segment, Int16 FreqOrIndex, double f2Freq)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFrequencyOrIndexBasedSegmentedSweepFrequencyTwo(sessionId, segment, FreqOrIndex, f2Freq));
@@ -2403,6 +2566,7 @@ using System.Runtime.InteropServices;
 		/// numPoints is narrowed from uint to int unchecked, so counts above int.MaxValue arrive
 		/// negative.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencyOrIndexBasedSegmentedSweepNumberOfPoints")]
 		internal static int SetFrequencyOrIndexBasedSegmentedSweepNumberOfPoints(uint sessionId, Int16 segment, Int16 FreqOrIndex, uint numPoints)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFrequencyOrIndexBasedSegmentedSweepNumberOfPoints(sessionId, segment, FreqOrIndex, (int)numPoints));
@@ -2412,6 +2576,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencyOrIndexBasedSegmentedSweepIFBW_x00_unsigned_int_x00_short_x00_short_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencyOrIndexBasedSegmentedSweepIFBW")]
 		internal static int SetFrequencyOrIndexBasedSegmentedSweepIFBW(uint sessionId, Int16 segment, Int16 FreqOrIndex, double ifbw)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFrequencyOrIndexBasedSegmentedSweepIFBW(sessionId, segment, FreqOrIndex, ifbw));
@@ -2421,6 +2586,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencyOrIndexBasedSegmentedSweepAveraging_x00_unsigned_int_x00_short_x00_short_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencyOrIndexBasedSegmentedSweepAveraging")]
 		internal static int SetFrequencyOrIndexBasedSegmentedSweepAveraging(uint sessionId, Int16 segment, Int16 FreqOrIndex, Int16 numberofAverages)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFrequencyOrIndexBasedSegmentedSweepAveraging(sessionId, segment, FreqOrIndex, numberofAverages));
@@ -2430,6 +2596,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencyOrIndexBasedSegmentedSweepSrcPortPwr_x00_unsigned_int_x00_short_x00_short_x00_short_x00_float
 
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencyOrIndexBasedSegmentedSweepSrcPortPwr")]
 		internal static int SetFrequencyOrIndexBasedSegmentedSweepSrcPortPwr(uint sessionId, Int16 segment, Int16 FreqOrIndex, Int16 portNumber, float portPower)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFrequencyOrIndexBasedSegmentedSweepSrcPortPwr(sessionId, segment, FreqOrIndex, portNumber, portPower));
@@ -2438,6 +2605,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_AddFrequencyOrIndexBasedSegmentedSweepSegment_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "AddFrequencyOrIndexBasedSegmentedSweepSegment")]
 		internal static int AddFrequencyOrIndexBasedSegmentedSweepSegment(uint sessionId, Int16 FreqOrIndex)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.AddFrequencyOrIndexBasedSegmentedSweepSegment(sessionId, FreqOrIndex));
@@ -2451,6 +2619,7 @@ using System.Runtime.InteropServices;
 		/// The argument order here is FreqOrIndex first and segment second. This is the reverse of
 		/// the segment setters above.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "DeleteFrequencyOrIndexBasedSegmentedSweepSegment")]
 		internal static int DeleteFrequencyOrIndexBasedSegmentedSweepSegment(uint sessionId, Int16 FreqOrIndex, Int16 segment)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.DeleteFrequencyOrIndexBasedSegmentedSweepSegment(sessionId, FreqOrIndex, segment));
@@ -2459,6 +2628,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ClearAllFrequencyOrIndexBasedSegmentedSweepSegments_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "ClearAllFrequencyOrIndexBasedSegmentedSweepSegments")]
 		internal static int ClearAllFrequencyOrIndexBasedSegmentedSweepSegments(uint sessionId, Int16 FreqOrIndex)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ClearAllFrequencyOrIndexBasedSegmentedSweepSegments(sessionId, FreqOrIndex));
@@ -2468,6 +2638,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveFrequencyOrIndexBasedSegmentedSweepConfiguration_x00_unsigned_int_x00_short_x00_char__
 
+		[UnmanagedCallersOnly(EntryPoint = "SaveFrequencyOrIndexBasedSegmentedSweepConfiguration")]
 		internal unsafe static int SaveFrequencyOrIndexBasedSegmentedSweepConfiguration(uint sessionId, Int16 FreqOrIndex, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -2479,6 +2650,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallFrequencyOrIndexBasedSegmentedSweepConfiguration_x00_unsigned_int_x00_short_x00_char__
 
+		[UnmanagedCallersOnly(EntryPoint = "RecallFrequencyOrIndexBasedSegmentedSweepConfiguration")]
 		internal unsafe static int RecallFrequencyOrIndexBasedSegmentedSweepConfiguration(uint sessionId, Int16 FreqOrIndex, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -2489,6 +2661,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCalMethod_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "SetCalMethod")]
 		internal static int SetCalMethod(uint sessionId, Int16 calMethod)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCalMethod(sessionId, calMethod));
@@ -2498,6 +2671,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMReferenceImpedance_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMReferenceImpedance")]
 		internal static int SetLRLMReferenceImpedance(uint sessionId, double refImpedance)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMReferenceImpedance(sessionId, refImpedance));
@@ -2506,6 +2680,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMReferencePlaneLocation_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMReferencePlaneLocation")]
 		internal static int SetLRLMReferencePlaneLocation(uint sessionId, Int16 refPlaneLocation)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMReferencePlaneLocation(sessionId, refPlaneLocation));
@@ -2515,6 +2690,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMNumberOfBands_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMNumberOfBands")]
 		internal static int SetLRLMNumberOfBands(uint sessionId, Int16 numBands)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMNumberOfBands(sessionId, numBands));
@@ -2524,6 +2700,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMDevice1LineLength_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMDevice1LineLength")]
 		internal static int SetLRLMDevice1LineLength(uint sessionId, double lineLength)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMDevice1LineLength(sessionId, lineLength));
@@ -2533,6 +2710,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMDevice1LineLoss_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMDevice1LineLoss")]
 		internal static int SetLRLMDevice1LineLoss(uint sessionId, double lineLoss)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMDevice1LineLoss(sessionId, lineLoss));
@@ -2541,6 +2719,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMDevice1LineFrequency_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMDevice1LineFrequency")]
 		internal static int SetLRLMDevice1LineFrequency(uint sessionId, double lineFrequency)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMDevice1LineFrequency(sessionId, lineFrequency));
@@ -2550,6 +2729,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMBand1Device2_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMBand1Device2")]
 		internal static int SetLRLMBand1Device2(uint sessionId, Int16 device2)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMBand1Device2(sessionId, device2));
@@ -2559,6 +2739,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMBand1Device2LineLength_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMBand1Device2LineLength")]
 		internal static int SetLRLMBand1Device2LineLength(uint sessionId, double lineLength)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMBand1Device2LineLength(sessionId, lineLength));
@@ -2567,6 +2748,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMBand1ReflectionType_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMBand1ReflectionType")]
 		internal static int SetLRLMBand1ReflectionType(uint sessionId, Int16 reflectionType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMBand1ReflectionType(sessionId, reflectionType));
@@ -2576,6 +2758,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMBand2Device3_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMBand2Device3")]
 		internal static int SetLRLMBand2Device3(uint sessionId, Int16 device3)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMBand2Device3(sessionId, device3));
@@ -2584,6 +2767,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMBand2Device4_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMBand2Device4")]
 		internal static int SetLRLMBand2Device4(uint sessionId, Int16 device4)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMBand2Device4(sessionId, device4));
@@ -2593,6 +2777,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMDevice3LineLength_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMDevice3LineLength")]
 		internal static int SetLRLMDevice3LineLength(uint sessionId, double lineLength)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMDevice3LineLength(sessionId, lineLength));
@@ -2601,6 +2786,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMDevice3LineLoss_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMDevice3LineLoss")]
 		internal static int SetLRLMDevice3LineLoss(uint sessionId, double lineLoss)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMDevice3LineLoss(sessionId, lineLoss));
@@ -2610,6 +2796,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMDevice3LineFrequency_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMDevice3LineFrequency")]
 		internal static int SetLRLMDevice3LineFrequency(uint sessionId, double lineFrequency)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMDevice3LineFrequency(sessionId, lineFrequency));
@@ -2618,6 +2805,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMBand2Device4LineLength_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMBand2Device4LineLength")]
 		internal static int SetLRLMBand2Device4LineLength(uint sessionId, double lineLength)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMBand2Device4LineLength(sessionId, lineLength));
@@ -2627,6 +2815,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMBand2ReflectionType_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMBand2ReflectionType")]
 		internal static int SetLRLMBand2ReflectionType(uint sessionId, Int16 reflectionType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMBand2ReflectionType(sessionId, reflectionType));
@@ -2635,6 +2824,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMBandReflectionTypeOffsetLength_x00_unsigned_int_x00_short_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMBandReflectionTypeOffsetLength")]
 		internal static int SetLRLMBandReflectionTypeOffsetLength(uint sessionId, Int16 reflectionType, double reflectionTypeOffsetLength)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMBandReflectionTypeOffsetLength(sessionId, reflectionType, reflectionTypeOffsetLength));
@@ -2644,6 +2834,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetLRLMManualBreakPointFrequency_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetLRLMManualBreakPointFrequency")]
 		internal static int SetLRLMManualBreakPointFrequency(uint sessionId, double breakPointFrequency)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetLRLMManualBreakPointFrequency(sessionId, breakPointFrequency));
@@ -2653,6 +2844,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_MeasureLRXReflectiveDevices_x00_unsigned_int_x00_short_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "MeasureLRXReflectiveDevices")]
 		internal static int MeasureLRXReflectiveDevices(uint sessionId, Int16 portNumber, Int16 reflectiveDevice)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.MeasureLRXReflectiveDevices(sessionId, portNumber, reflectiveDevice));
@@ -2662,6 +2854,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_MeasureLRXLineMatch_x00_unsigned_int_x00_short_x00_short_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "MeasureLRXLineMatch")]
 		internal static int MeasureLRXLineMatch(uint sessionId, Int16 portNumber, Int16 deviceType, Int16 device)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.MeasureLRXLineMatch(sessionId, portNumber, deviceType, device));
@@ -2674,6 +2867,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only 1 enables the interpolated calibration status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetInterpolatedCalibrationStatus")]
 		internal static int SetInterpolatedCalibrationStatus(uint sessionId, ushort interpolatedCalStatus)
 		{
 			byte interpolatedCalStatus1;
@@ -2692,6 +2886,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetMarkerMode_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetMarkerMode")]
 		internal static int SetMarkerMode(uint sessionId, Int16 markerMode)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetMarkerMode(sessionId, markerMode));
@@ -2704,6 +2899,7 @@ using System.Runtime.InteropServices;
 		/// As with the CW instruction string, the caller's text is the input, and the bridge's ref
 		/// result is not copied back.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetAdapterRemovalCalibrationInstructions")]
 		internal unsafe static int GetAdapterRemovalCalibrationInstructions(uint sessionId, sbyte* calInstructions)
 		{
 			// This in an interop function
@@ -2719,6 +2915,7 @@ using System.Runtime.InteropServices;
 		/// Both paths are converted from zero-terminated ANSI text. The electrical length is passed
 		/// as given.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "PerformAdapterRemovalCalibration")]
 		internal unsafe static int PerformAdapterRemovalCalibration(uint sessionId, double adapterElectricalLengthinps, sbyte *file1WithFullPath, sbyte* file2WithFullPath)
 		{
 			// This in an interop function
@@ -2730,6 +2927,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetAutoCalAdapterRemovalCalibrationAdapterPortOrientation_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetAutoCalAdapterRemovalCalibrationAdapterPortOrientation")]
 		internal static int SetAutoCalAdapterRemovalCalibrationAdapterPortOrientation(uint sessionId, Int16 orientation)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetAutoCalAdapterRemovalCalibrationAdapterPortOrientation(sessionId, orientation));
@@ -2739,6 +2937,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetAutoCalAdapterRemovalCalibrationAdapterLength_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetAutoCalAdapterRemovalCalibrationAdapterLength")]
 		internal static int SetAutoCalAdapterRemovalCalibrationAdapterLength(uint sessionId, double adapterLength)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetAutoCalAdapterRemovalCalibrationAdapterLength(sessionId, adapterLength));
@@ -2748,6 +2947,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ContinueAutoCalAfterAdapterRemovalCalStep_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "ContinueAutoCalAfterAdapterRemovalCalStep")]
 		internal static int ContinueAutoCalAfterAdapterRemovalCalStep(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ContinueAutoCalAfterAdapterRemovalCalStep(sessionId));
@@ -2760,6 +2960,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only autoSense == 1 turns auto-sense on.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetAutoCalAutoSense")]
 		internal static int SetAutoCalAutoSense(uint sessionId, ushort autoSense)
 		{
 			byte autoSense1;
@@ -2778,6 +2979,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingPortConfig_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingPortConfig")]
 		internal static int SetEmbeddingDeEmbeddingPortConfig(uint sessionId, Int16 portNumber)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingPortConfig(sessionId, portNumber));
@@ -2787,6 +2989,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbedding_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbedding")]
 		internal static int SetEmbeddingDeEmbedding(uint sessionId, Int16 emdebOrDeembed)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbedding(sessionId, emdebOrDeembed));
@@ -2796,6 +2999,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_AddEmbeddingDeEmbeddingTwoPortNetwork_x00_unsigned_int_x00_int
 
+		[UnmanagedCallersOnly(EntryPoint = "AddEmbeddingDeEmbeddingTwoPortNetwork")]
 		internal static int AddEmbeddingDeEmbeddingTwoPortNetwork(uint sessionId, int circuitId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.AddEmbeddingDeEmbeddingTwoPortNetwork(sessionId, circuitId));
@@ -2805,6 +3009,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingLCircuitInductance_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingLCircuitInductance")]
 		internal static int SetEmbeddingDeEmbeddingLCircuitInductance(uint sessionId, double inductance)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingLCircuitInductance(sessionId, inductance));
@@ -2814,6 +3019,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingCCircuitCapacitance_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingCCircuitCapacitance")]
 		internal static int SetEmbeddingDeEmbeddingCCircuitCapacitance(uint sessionId, double capacitance)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingCCircuitCapacitance(sessionId, capacitance));
@@ -2823,6 +3029,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingRCircuitResistance_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingRCircuitResistance")]
 		internal static int SetEmbeddingDeEmbeddingRCircuitResistance(uint sessionId, double resistance)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingRCircuitResistance(sessionId, resistance));
@@ -2832,6 +3039,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingTransmissionLineImpedance_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingTransmissionLineImpedance")]
 		internal static int SetEmbeddingDeEmbeddingTransmissionLineImpedance(uint sessionId, double impedance)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingTransmissionLineImpedance(sessionId, impedance));
@@ -2840,6 +3048,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingTransmissionLineLength_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingTransmissionLineLength")]
 		internal static int SetEmbeddingDeEmbeddingTransmissionLineLength(uint sessionId, double lineLength)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingTransmissionLineLength(sessionId, lineLength));
@@ -2849,6 +3058,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingTransmissionLineLoss_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingTransmissionLineLoss")]
 		internal static int SetEmbeddingDeEmbeddingTransmissionLineLoss(uint sessionId, double lineLoss)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingTransmissionLineLoss(sessionId, lineLoss));
@@ -2858,6 +3068,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingTransmissionLineLossFrequency_x00_unsigned_int_x00_double
 
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingTransmissionLineLossFrequency")]
 		internal static int SetEmbeddingDeEmbeddingTransmissionLineLossFrequency(uint sessionId, double lineLossFrequency)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingTransmissionLineLossFrequency(sessionId, lineLossFrequency));
@@ -2866,6 +3077,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetEmbeddingDeEmbeddingTransmissionLineDielectricConstant_x00_unsigned_int_x00_short_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingTransmissionLineDielectricConstant")]
 		internal static int SetEmbeddingDeEmbeddingTransmissionLineDielectricConstant(uint sessionId, Int16 dielectric, double dielectricOtherValue)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetEmbeddingDeEmbeddingTransmissionLineDielectricConstant(sessionId, dielectric, dielectricOtherValue));
@@ -2875,6 +3087,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_LoadEmbeddingDeEmbeddingS2PFile_x00_unsigned_int_x00_char__
 
+		[UnmanagedCallersOnly(EntryPoint = "LoadEmbeddingDeEmbeddingS2PFile")]
 		internal unsafe static int LoadEmbeddingDeEmbeddingS2PFile(uint sessionId, sbyte* s2pFileNameWithPath)
 		{
 			// This in an interop function
@@ -2888,6 +3101,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// swapPortAssignment == 1 is the only value forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetEmbeddingDeEmbeddingS2PFileSwapPortAssignment")]
 		internal static int SetEmbeddingDeEmbeddingS2PFileSwapPortAssignment(uint sessionId, ushort swapPortAssignment)
 		{
 			byte swapPortAssignment1;
@@ -2906,6 +3120,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ApplyEmbeddingDeEmbedding_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "ApplyEmbeddingDeEmbedding")]
 		internal static int ApplyEmbeddingDeEmbedding(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ApplyEmbeddingDeEmbedding(sessionId));
@@ -2914,6 +3129,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveEmbeddingDeEmbedding_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "SaveEmbeddingDeEmbedding")]
 		internal unsafe static int SaveEmbeddingDeEmbedding(uint sessionId, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -2924,6 +3140,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallEmbeddingDeEmbedding_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "RecallEmbeddingDeEmbedding")]
 		internal unsafe static int RecallEmbeddingDeEmbedding(uint sessionId, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -2938,6 +3155,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only enable == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "EnableEmbeddingDeEmbedding")]
 		internal static int EnableEmbeddingDeEmbedding(uint sessionId, ushort enable)
 		{
 
@@ -2959,6 +3177,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only selfNormalization == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyGainCompressionSelfNormalization")]
 		internal static int SetCWFrequencyGainCompressionSelfNormalization(uint sessionId, ushort selfNormalization)
 		{
 			byte selfNormalization1;
@@ -2976,6 +3195,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyGainCompressionCompressionReference_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyGainCompressionCompressionReference")]
 		internal static int SetCWFrequencyGainCompressionCompressionReference(uint sessionId, Int16 compressionReference)
 		{
 
@@ -2985,6 +3205,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyGainCompressionManualCompressionReference_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyGainCompressionManualCompressionReference")]
 		internal static int SetCWFrequencyGainCompressionManualCompressionReference(uint sessionId, double manualCompressionReference)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCWFrequencyGainCompressionManualCompressionReference(sessionId, manualCompressionReference));
@@ -2993,6 +3214,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyGainCompressionCompressionPoint_x00_unsigned_int_x00_double
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyGainCompressionCompressionPoint")]
 		internal static int SetCWFrequencyGainCompressionCompressionPoint(uint sessionId, double manualCompressionPoint)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCWFrequencyGainCompressionCompressionPoint(sessionId, manualCompressionPoint));
@@ -3002,6 +3224,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_DisableAllTriggerSignals_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "DisableAllTriggerSignals")]
 		internal static int DisableAllTriggerSignals(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.DisableAllTriggerSignals(sessionId));
@@ -3010,6 +3233,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_DisableAllInputSignals_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "DisableAllInputSignals")]
 		internal static int DisableAllInputSignals(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.DisableAllInputSignals(sessionId));
@@ -3018,6 +3242,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_DisableAllOutputSignals_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "DisableAllOutputSignals")]
 		internal static int DisableAllOutputSignals(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.DisableAllOutputSignals(sessionId));
@@ -3027,6 +3252,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_AssignBackPlaneFrontPanelTriggerLineToSignal_x00_unsigned_int_x00_short_x00_short_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "AssignBackPlaneFrontPanelTriggerLineToSignal")]
 		internal static int AssignBackPlaneFrontPanelTriggerLineToSignal(uint sessionId, Int16 pxipfiLineIdentifier, Int16 signal, Int16 signalType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.AssignBackPlaneFrontPanelTriggerLineToSignal(sessionId, pxipfiLineIdentifier, signal, signalType));
@@ -3036,6 +3262,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetKrakatoaTriggerSource_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetKrakatoaTriggerSource")]
 		internal static int SetKrakatoaTriggerSource(uint sessionId, Int16 triggerSource)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetKrakatoaTriggerSource(sessionId, triggerSource));
@@ -3045,6 +3272,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_AddMultipleSourceSetupDefaultBand_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "AddMultipleSourceSetupDefaultBand")]
 		internal static int AddMultipleSourceSetupDefaultBand(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.AddMultipleSourceSetupDefaultBand(sessionId));
@@ -3058,6 +3286,7 @@ using System.Runtime.InteropServices;
 		/// Only cwMode == 1 is forwarded as true. Multiplier and divisor pass through as signed
 		/// ints without a check.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "AddMultipleSourceSetupBand")]
 		internal static int AddMultipleSourceSetupBand(uint sessionId, Int16 bandNumber, Int16 srcReceiver, double startFrequency, double stopFrequency, ushort cwMode, int multiplier, int divisor, double offsetFrequency)
 		{
 			byte cwMode1;
@@ -3079,6 +3308,7 @@ using System.Runtime.InteropServices;
 		/// This entry point has no divisor parameter. The bridge receives a fixed 1 in the position
 		/// after the multiplier.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ConfigureMultipleSourceSrcReceiver")]
 		internal static int ConfigureMultipleSourceSrcReceiver(uint sessionId, Int16 bandNumber, Int16 srcReceiver, double startFrequency, double stopFrequency, ushort cwMode, double multiplier, double offsetFrequency)
 		{
 			byte cwMode1;
@@ -3099,6 +3329,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_DeleteMultipleSourceSetupBand_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "DeleteMultipleSourceSetupBand")]
 		internal static int DeleteMultipleSourceSetupBand(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.DeleteMultipleSourceSetupBand(sessionId));
@@ -3107,6 +3338,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ClearAllMultipleSourceSetupBands_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "ClearAllMultipleSourceSetupBands")]
 		internal static int ClearAllMultipleSourceSetupBands(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ClearAllMultipleSourceSetupBands(sessionId));
@@ -3115,6 +3347,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_CommitChangestotheMultipleSourceSetup_x00_unsigned_int
+		[UnmanagedCallersOnly(EntryPoint = "CommitChangestotheMultipleSourceSetup")]
 		internal static int CommitChangestotheMultipleSourceSetup(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.CommitChangestotheMultipleSourceSetup(sessionId));
@@ -3124,6 +3357,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetMultipleSourceInternalSourceOneState_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetMultipleSourceInternalSourceOneState")]
 		internal static int SetMultipleSourceInternalSourceOneState(uint sessionId, Int16 activeInactive)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetMultipleSourceInternalSourceOneState(sessionId, activeInactive));
@@ -3133,6 +3367,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetMultipleSourceInternalSourceTwoState_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetMultipleSourceInternalSourceTwoState")]
 		internal static int SetMultipleSourceInternalSourceTwoState(uint sessionId, Int16 activeInactive)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetMultipleSourceInternalSourceTwoState(sessionId, activeInactive));
@@ -3145,6 +3380,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only phaseInvert == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetMultipleSourcePhaseInversion")]
 		internal static int SetMultipleSourcePhaseInversion(uint sessionId, ushort phaseInvert)
 		{
 			byte phaseInvert1;
@@ -3165,6 +3401,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only msmOn == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetMultipleSourceMeasurement")]
 		internal static int SetMultipleSourceMeasurement(uint sessionId, ushort msmOn)
 		{
 			byte msmOn1;
@@ -3182,6 +3419,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencySweepPortPower_x00_unsigned_int_x00_short_x00_float
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencySweepPortPower")]
 		internal static int SetFrequencySweepPortPower(uint sessionId, Int16 portNumber, float power)
 		{
 
@@ -3191,6 +3429,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencySweepPowerCalTargetPower_x00_unsigned_int_x00_short_x00_float
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencySweepPowerCalTargetPower")]
 		internal static int SetFrequencySweepPowerCalTargetPower(uint sessionId, Int16 portNumber, float power)
 		{
 
@@ -3205,6 +3444,7 @@ using System.Runtime.InteropServices;
 		/// The ref string starts from the caller's buffer contents, and the bridge's result is not
 		/// written back into that buffer.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "GetFrequencySweepPowerCalibrationInstructionString")]
 		internal unsafe static int GetFrequencySweepPowerCalibrationInstructionString(uint sessionId, sbyte* instructionString)
 		{
 			// This in an interop function
@@ -3217,6 +3457,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_PerformFrequencySweepPowerCalibration_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "PerformFrequencySweepPowerCalibration")]
 		internal static int PerformFrequencySweepPowerCalibration(uint sessionId, Int16 portNumber)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.PerformFrequencySweepPowerCalibration(sessionId, portNumber));
@@ -3225,6 +3466,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_AbortFrequencySweepPowerCalibration_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "AbortFrequencySweepPowerCalibration")]
 		internal static int AbortFrequencySweepPowerCalibration(uint sessionId, Int16 portNumber)
 		{
 
@@ -3234,6 +3476,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_AbortPowerSweepPowerCalibration_x00_unsigned_int_x00_short
+		[UnmanagedCallersOnly(EntryPoint = "AbortPowerSweepPowerCalibration")]
 		internal static int AbortPowerSweepPowerCalibration(uint sessionId, Int16 portNumber)
 		{
 
@@ -3247,6 +3490,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only applyCal == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ApplyFrequencySweepPowerCalibration")]
 		internal static int ApplyFrequencySweepPowerCalibration(uint sessionId, Int16 portNumber, ushort applyCal)
 		{
 			byte applyCal1;
@@ -3264,6 +3508,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetFrequencySweepPortPowerSlope_x00_unsigned_int_x00_short_x00_float
+		[UnmanagedCallersOnly(EntryPoint = "SetFrequencySweepPortPowerSlope")]
 		internal static int SetFrequencySweepPortPowerSlope(uint sessionId, Int16 portNumber, float slope)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetFrequencySweepPortPowerSlope(sessionId, portNumber, slope));
@@ -3276,6 +3521,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only applySlope == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ApplyFrequencySweepPortPowerSlope")]
 		internal static int ApplyFrequencySweepPortPowerSlope(uint sessionId, ushort applySlope)
 		{
 			byte applySlope1;
@@ -3297,6 +3543,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only couple == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "CoupleFrequencySweepPowerCalibrationPortPower")]
 		internal static int CoupleFrequencySweepPowerCalibrationPortPower(uint sessionId, ushort couple)
 		{
 
@@ -3315,6 +3562,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveFrequencySweepPowerCalibration_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "SaveFrequencySweepPowerCalibration")]
 		internal unsafe static int SaveFrequencySweepPowerCalibration(uint sessionId, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -3325,6 +3573,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallFrequencySweepPowerCalibration_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "RecallFrequencySweepPowerCalibration")]
 		internal unsafe static int RecallFrequencySweepPowerCalibration(uint sessionId, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -3336,6 +3585,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetSegmentedSweepPowerCalTargetPower_x00_unsigned_int_x00_short_x00_float
 
+		[UnmanagedCallersOnly(EntryPoint = "SetSegmentedSweepPowerCalTargetPower")]
 		internal static int SetSegmentedSweepPowerCalTargetPower(uint sessionId, Int16 portNumber, float power)
 		{
 
@@ -3346,6 +3596,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetSegmentedSweepPowerCalPerformCalibration_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetSegmentedSweepPowerCalPerformCalibration")]
 		internal static int SetSegmentedSweepPowerCalPerformCalibration(uint sessionId, Int16 portNumber)
 		{
 
@@ -3358,6 +3609,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only applyCal == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ApplySegmentedSweepPowerCalibration")]
 		internal static int ApplySegmentedSweepPowerCalibration(uint sessionId, Int16 portNumber, ushort applyCal)
 		{
 			byte applyCal1;
@@ -3375,6 +3627,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveSegmentedSweepPowerCalibration_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "SaveSegmentedSweepPowerCalibration")]
 		internal unsafe static int SaveSegmentedSweepPowerCalibration(uint sessionId, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -3385,6 +3638,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallSegmentedSweepPowerCalibration_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "RecallSegmentedSweepPowerCalibration")]
 		internal unsafe static int RecallSegmentedSweepPowerCalibration(uint sessionId, sbyte* fileNameWithPath)
 		{
 			// This in an interop function
@@ -3395,6 +3649,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyPowerSweepNumberOfPoints_x00_unsigned_int_x00_int
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerSweepNumberOfPoints")]
 		internal static int SetCWFrequencyPowerSweepNumberOfPoints(uint sessionId, int numPoints)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCWFrequencyPowerSweepNumberOfPoints(sessionId, numPoints));
@@ -3404,6 +3659,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyPowerSweepStartPower_x00_unsigned_int_x00_short_x00_float
 
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerSweepStartPower")]
 		internal static int SetCWFrequencyPowerSweepStartPower(uint sessionId, Int16 portNumber, float startPower)
 		{
 
@@ -3414,6 +3670,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyPowerSweepStopPower_x00_unsigned_int_x00_short_x00_float
 
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerSweepStopPower")]
 		internal static int SetCWFrequencyPowerSweepStopPower(uint sessionId, Int16 portNumber, float stopPower)
 		{
 
@@ -3423,6 +3680,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyPowerSweepPowerOffset_x00_unsigned_int_x00_short_x00_float
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerSweepPowerOffset")]
 		internal static int SetCWFrequencyPowerSweepPowerOffset(uint sessionId, Int16 portNumber, float powerOffset)
 		{
 
@@ -3433,6 +3691,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyPowerSweepStepSize_x00_unsigned_int_x00_short_x00_float
 
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerSweepStepSize")]
 		internal static int SetCWFrequencyPowerSweepStepSize(uint sessionId, Int16 portNumber, float stepSize)
 		{
 
@@ -3446,6 +3705,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only singlePowerMode == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerSweepSinglePowerMode")]
 		internal static int SetCWFrequencyPowerSweepSinglePowerMode(uint sessionId, Int16 portNumber, ushort singlePowerMode)
 		{
 
@@ -3465,6 +3725,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCWFrequencyPowerSweepSinglePowerLevel_x00_unsigned_int_x00_short_x00_float
 
+		[UnmanagedCallersOnly(EntryPoint = "SetCWFrequencyPowerSweepSinglePowerLevel")]
 		internal static int SetCWFrequencyPowerSweepSinglePowerLevel(uint sessionId, Int16 portNumber, float singlePowerLevel)
 		{
 
@@ -3477,6 +3738,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only couplePortPower == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "CouplePortPower")]
 		internal static int CouplePortPower(uint sessionId, ushort couplePortPower)
 		{
 
@@ -3500,6 +3762,7 @@ using System.Runtime.InteropServices;
 		/// bApply == 1 applies the test receiver calibration for the port. Any other value is sent
 		/// as false.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ApplyTestReceiverCal")]
 		internal static int ApplyTestReceiverCal(uint sessionId, Int16 portNumber, ushort bApply)
 		{
 			byte bApply1;
@@ -3522,6 +3785,7 @@ using System.Runtime.InteropServices;
 		/// bApply == 1 applies the reference receiver calibration for the port. Any other value is
 		/// sent as false.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ApplyReferenceReceiverCal")]
 		internal static int ApplyReferenceReceiverCal(uint sessionId, Int16 portNumber, ushort bApply)
 		{
 			byte bApply1;
@@ -3540,6 +3804,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReceiverType_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetReceiverType")]
 		internal static int SetReceiverType(uint sessionId, Int16 receiverType)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetReceiverType(sessionId, receiverType));
@@ -3549,6 +3814,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReceiverPort_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetReceiverPort")]
 		internal static int SetReceiverPort(uint sessionId, Int16 portNumber)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetReceiverPort(sessionId, portNumber));
@@ -3558,6 +3824,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetDriverPort_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetDriverPort")]
 		internal static int SetDriverPort(uint sessionId, Int16 portNumber)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetDriverPort(sessionId, portNumber));
@@ -3567,6 +3834,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_PerformReceiverCalibration_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "PerformReceiverCalibration")]
 		internal static int PerformReceiverCalibration(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.PerformReceiverCalibration(sessionId));
@@ -3575,6 +3843,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SaveReceiverCalibration_x00_unsigned_int_x00_char__
+		[UnmanagedCallersOnly(EntryPoint = "SaveReceiverCalibration")]
 		internal unsafe static int SaveReceiverCalibration(uint sessionId, sbyte* strFilename)
 		{
 			// This in an interop function
@@ -3586,11 +3855,12 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_RecallReceiverCalibration_x00_unsigned_int_x00_char__
 
+		[UnmanagedCallersOnly(EntryPoint = "RecallReceiverCalibration")]
 		internal unsafe static int RecallReceiverCalibration(uint sessionId, sbyte* strFileName)
 		{
 			// This in an interop function
 			String strFilename1 = new String(strFileName);
-			return (int)(StaticBridgeClass.g_BridgeClass.SaveReceiverCalibration(sessionId, strFilename1));
+			return (int)(StaticBridgeClass.g_BridgeClass.RecallReceiverCalibration(sessionId, strFilename1));
 
 		}
 		#endregion
@@ -3600,6 +3870,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// Only bApply == 1 is forwarded as true.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "ApplyReceiverCalibrationToSParameters")]
 		internal static int ApplyReceiverCalibrationToSParameters(uint sessionId, ushort bApply)
 		{
 			byte bApply1;
@@ -3618,6 +3889,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetPowerMeterIDForPowerCalibration_x00_unsigned_int_x00_int
 
+		[UnmanagedCallersOnly(EntryPoint = "SetPowerMeterIDForPowerCalibration")]
 		internal static int SetPowerMeterIDForPowerCalibration(uint sessionId, int powerMeterDeviceId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetPowerMeterIDForPowerCalibration(sessionId, powerMeterDeviceId));
@@ -3626,6 +3898,7 @@ using System.Runtime.InteropServices;
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetPowerMeterCOMPortForPowerCalibration_x00_unsigned_int_x00_int
+		[UnmanagedCallersOnly(EntryPoint = "SetPowerMeterCOMPortForPowerCalibration")]
 		internal static int SetPowerMeterCOMPortForPowerCalibration(uint sessionId, int comPortNumber)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetPowerMeterCOMPortForPowerCalibration(sessionId, comPortNumber));
@@ -3637,6 +3910,7 @@ using System.Runtime.InteropServices;
 		/// <summary>
 		/// *status receives 1 or 0 and is written after the bridge call whatever its status.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "IsAutoCalReadyForACModuleConnectionToPort2")]
 		internal unsafe static int IsAutoCalReadyForACModuleConnectionToPort2(uint sessionId, ushort * status)
 		{
 			// This in an interop function
@@ -3663,6 +3937,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_ContinueCalibrationAfterACModulePort2Connection_x00_unsigned_int
 
+		[UnmanagedCallersOnly(EntryPoint = "ContinueCalibrationAfterACModulePort2Connection")]
 		internal static int ContinueCalibrationAfterACModulePort2Connection(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.ContinueCalibrationAfterACModulePort2Connection(sessionId));
@@ -3672,6 +3947,7 @@ using System.Runtime.InteropServices;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetCalPortForOnePortCal_x00_unsigned_int_x00_short
 
+		[UnmanagedCallersOnly(EntryPoint = "SetCalPortForOnePortCal")]
 		internal static int SetCalPortForOnePortCal(uint sessionId, Int16 calPort)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.SetCalPortForOnePortCal(sessionId, calPort));
@@ -3685,6 +3961,7 @@ using System.Runtime.InteropServices;
 		/// This forwards to the bridge method RequestanIFCal, whose name differs from the exported
 		/// one.
 		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "PerformIFCalibration")]
 		internal static int PerformIFCalibration(uint sessionId)
 		{
 			return (int)(StaticBridgeClass.g_BridgeClass.RequestanIFCal(sessionId));
