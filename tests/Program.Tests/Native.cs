@@ -54,6 +54,16 @@ internal static unsafe class Native
 	}
 
 	/// <summary>
+	/// Writes session 1's service log and returns its lines.
+	/// </summary>
+	internal static string[] ServiceLog()
+	{
+		string path = TempFile("service-log.txt");
+		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetServiceLog)(1, Text(path)));
+		return File.ReadAllLines(path);
+	}
+
+	/// <summary>
 	/// Reads a flag of session 1 through a getter that takes no index.
 	/// </summary>
 	internal static ushort Flag(delegate* unmanaged<uint, ushort*, int> getter)
