@@ -10,8 +10,8 @@
 // It also states: signal type 0 is an input signal and 1 an output signal; the AutoCal steps run in the
 // order Port2, AdapterRemoval (only when an adapter length is set), TrueThru, Isolation; the power meter
 // reads the port power as set; FreqOrIndex 0 names the frequency-based segment table, which the segmented
-// sweep power calibration measures. No option is installed and no option key exists, so every option password
-// is refused and every time-domain setting, query and action fails with NotInstalled.
+// sweep power calibration measures. No option is installed and no option key exists, so every option
+// password is refused and every time-domain setting, query and action fails with NotInstalled.
 //
 // Its files are plain text. A record file (setup, calibration, table) starts with its kind, then a line
 // "name=value" a setting, "+table=field=value;field=value" a table row, "@name=value" a stored calibration.
