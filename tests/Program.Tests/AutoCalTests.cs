@@ -25,11 +25,7 @@ public unsafe class AutoCalTests
 			| ((delegate* unmanaged<uint, short, int>)&Module1.SetAutoCalAdapterRemovalCalibrationAdapterPortOrientation)(1, 2)
 			| ((delegate* unmanaged<uint, double, int>)&Module1.SetAutoCalAdapterRemovalCalibrationAdapterLength)(1, 0.02);
 		Assert.Equal(0, status);
-		string[] setup = Setup();
-		foreach (string line in new string[] { "ComPort=COM3", "AutoCalThruType=2", "AutoCalModuleOrientation[1]=True", "TrueThruLength=0.01", "TrueThruImpedance=50", "TrueThruLineLoss=0.1", "TrueThruReferenceFrequency=1000000000", "IsThruReciprocal=True", "AutoCalAutoSense=True", "AutoCalAdapterRemovalCalibrationAdapterPortOrientation=2", "AutoCalAdapterRemovalCalibrationAdapterLength=0.02" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("ComPort=COM3", "AutoCalThruType=2", "AutoCalModuleOrientation[1]=True", "TrueThruLength=0.01", "TrueThruImpedance=50", "TrueThruLineLoss=0.1", "TrueThruReferenceFrequency=1000000000", "IsThruReciprocal=True", "AutoCalAutoSense=True", "AutoCalAdapterRemovalCalibrationAdapterPortOrientation=2", "AutoCalAdapterRemovalCalibrationAdapterLength=0.02");
 		ushort isLeft = 7;
 		Assert.Equal(0, ((delegate* unmanaged<uint, short, ushort*, int>)&Module1.GetAutoCalModuleOrientation)(1, 2, &isLeft));
 		Assert.Equal(0, isLeft);

@@ -40,11 +40,7 @@ public unsafe class CalibrationTests
 			| ((delegate* unmanaged<uint, uint, int>)&Module1.RestoreStandardCalKit)(1, 3);
 		Assert.Equal(0, status);
 		Assert.Equal(FileError, ((delegate* unmanaged<uint, sbyte*, uint, uint, int>)&Module1.LoadCalKit)(1, Text(TempFile("missing.txt")), 0, 3));
-		string[] setup = Setup();
-		foreach (string line in new string[] { "RFCalType[1]=2", "CalMethod=1", "ConnectorType[2]=3", "InterpolatedCalibrationStatus=True", "UserDefinedLocationDisplayString[1]=Fixture A", "CalKitFileType[3]=0" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("RFCalType[1]=2", "CalMethod=1", "ConnectorType[2]=3", "InterpolatedCalibrationStatus=True", "UserDefinedLocationDisplayString[1]=Fixture A", "CalKitFileType[3]=0");
 
 		Assert.Equal(0, Flag(&Module1.GetIsLastRFStandardMeasurementDone));
 		Assert.Equal(0, Reflections(1, 1, 2, 3) | Reflections(2, 1, 2, 3));
@@ -120,11 +116,7 @@ public unsafe class CalibrationTests
 			| ((delegate* unmanaged<uint, short, double, int>)&Module1.SetLRLMBandReflectionTypeOffsetLength)(1, 2, 0.005)
 			| ((delegate* unmanaged<uint, double, int>)&Module1.SetLRLMManualBreakPointFrequency)(1, 2e9);
 		Assert.Equal(0, status);
-		string[] setup = Setup();
-		foreach (string line in new string[] { "LRLMReferenceImpedance=50", "LRLMReferencePlaneLocation=1", "LRLMNumberOfBands=2", "LRLMDevice1LineLength=0.01", "LRLMDevice1LineLoss=0.1", "LRLMDevice1LineFrequency=1000000000", "LRLMBand1Device2=2", "LRLMBand1Device2LineLength=0.02", "LRLMBand1ReflectionType=1", "LRLMBand2Device3=3", "LRLMBand2Device4=4", "LRLMDevice3LineLength=0.03", "LRLMDevice3LineLoss=0.3", "LRLMDevice3LineFrequency=3000000000", "LRLMBand2Device4LineLength=0.04", "LRLMBand2ReflectionType=2", "LRLMBandReflectionTypeOffsetLength[2]=0.005", "LRLMManualBreakPointFrequency=2000000000" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("LRLMReferenceImpedance=50", "LRLMReferencePlaneLocation=1", "LRLMNumberOfBands=2", "LRLMDevice1LineLength=0.01", "LRLMDevice1LineLoss=0.1", "LRLMDevice1LineFrequency=1000000000", "LRLMBand1Device2=2", "LRLMBand1Device2LineLength=0.02", "LRLMBand1ReflectionType=1", "LRLMBand2Device3=3", "LRLMBand2Device4=4", "LRLMDevice3LineLength=0.03", "LRLMDevice3LineLoss=0.3", "LRLMDevice3LineFrequency=3000000000", "LRLMBand2Device4LineLength=0.04", "LRLMBand2ReflectionType=2", "LRLMBandReflectionTypeOffsetLength[2]=0.005", "LRLMManualBreakPointFrequency=2000000000");
 		delegate* unmanaged<uint, short, short, int> reflective = &Module1.MeasureLRXReflectiveDevices;
 		Assert.Equal(0, reflective(1, 1, 1) | reflective(1, 1, 2) | reflective(1, 1, 3) | reflective(1, 2, 1) | reflective(1, 2, 2) | reflective(1, 2, 3));
 		Assert.Equal(0, Flag(&Module1.GetIsCompleteNeededMeasurement));

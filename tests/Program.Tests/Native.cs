@@ -54,6 +54,18 @@ internal static unsafe class Native
 	}
 
 	/// <summary>
+	/// Asserts that session 1's saved setup holds each of the lines.
+	/// </summary>
+	internal static void SetupHas(params string[] lines)
+	{
+		string[] setup = Setup();
+		foreach (string line in lines)
+		{
+			Assert.Contains(line, setup);
+		}
+	}
+
+	/// <summary>
 	/// Writes session 1's service log and returns its lines.
 	/// </summary>
 	internal static string[] ServiceLog()

@@ -35,11 +35,7 @@ public unsafe class PowerReceiverTests
 			| ((delegate* unmanaged<uint, ushort, int>)&Module1.ApplyFrequencySweepPortPowerSlope)(1, 1)
 			| ((delegate* unmanaged<uint, ushort, int>)&Module1.CoupleFrequencySweepPowerCalibrationPortPower)(1, 1);
 		Assert.Equal(0, status);
-		string[] setup = Setup();
-		foreach (string line in new string[] { "FrequencySweepPortPowerSlope[1]=0.5", "ApplyFrequencySweepPortPowerSlope=True", "CoupleFrequencySweepPowerCalibrationPortPower=True" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("FrequencySweepPortPowerSlope[1]=0.5", "ApplyFrequencySweepPortPowerSlope=True", "CoupleFrequencySweepPowerCalibrationPortPower=True");
 		sbyte instruction = 0;
 		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetFrequencySweepPowerCalibrationInstructionString)(1, &instruction));
 		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetCWFrequencyPowerCalibrationInstructionString)(1, &instruction));
@@ -93,11 +89,7 @@ public unsafe class PowerReceiverTests
 			| ((delegate* unmanaged<uint, double, int>)&Module1.SetCWFrequencyGainCompressionManualCompressionReference)(1, -12.5)
 			| ((delegate* unmanaged<uint, double, int>)&Module1.SetCWFrequencyGainCompressionCompressionPoint)(1, 1);
 		Assert.Equal(0, status);
-		string[] setup = Setup();
-		foreach (string line in new string[] { "CWFrequencyPowerSweepNumberOfPoints=21", "CWFrequencyPowerSweepStartPower[1]=-30", "CWFrequencyPowerSweepStopPower[2]=5", "CWFrequencyPowerSweepPowerOffset[1]=1.5", "CWFrequencyPowerSweepStepSize[1]=0.25", "CWFrequencyPowerSweepSinglePowerMode[2]=True", "CWFrequencyPowerSweepSinglePowerLevel[2]=-7", "CouplePortPower=True", "CWFrequencyGainCompressionSelfNormalization=True", "CWFrequencyGainCompressionCompressionReference=2", "CWFrequencyGainCompressionManualCompressionReference=-12.5", "CWFrequencyGainCompressionCompressionPoint=1" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("CWFrequencyPowerSweepNumberOfPoints=21", "CWFrequencyPowerSweepStartPower[1]=-30", "CWFrequencyPowerSweepStopPower[2]=5", "CWFrequencyPowerSweepPowerOffset[1]=1.5", "CWFrequencyPowerSweepStepSize[1]=0.25", "CWFrequencyPowerSweepSinglePowerMode[2]=True", "CWFrequencyPowerSweepSinglePowerLevel[2]=-7", "CouplePortPower=True", "CWFrequencyGainCompressionSelfNormalization=True", "CWFrequencyGainCompressionCompressionReference=2", "CWFrequencyGainCompressionManualCompressionReference=-12.5", "CWFrequencyGainCompressionCompressionPoint=1");
 	}
 
 	[Fact]

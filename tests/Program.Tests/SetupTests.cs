@@ -48,11 +48,7 @@ public unsafe class SetupTests
 			| ((delegate* unmanaged<uint, ushort, int>)&Module1.SetDelayPerPointMode)(1, 1)
 			| ((delegate* unmanaged<uint, ushort, int>)&Module1.SetHighSensitivity)(1, 0xFFFF);
 		Assert.Equal(0, status);
-		string[] setup = Setup();
-		foreach (string line in new string[] { "IFBW=500", "AveragingFactor=8", "AveragingType=2", "SmoothingPercentage[2]=5.5", "InternalSrcPwr[2]=-10", "SweepType=3", "DelayPerPoint=0.25", "AveragingOnOff=True", "SmoothingMode[2]=True", "CwMode=False", "DelayPerPointMode=True", "HighSensitivity=False" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("IFBW=500", "AveragingFactor=8", "AveragingType=2", "SmoothingPercentage[2]=5.5", "InternalSrcPwr[2]=-10", "SweepType=3", "DelayPerPoint=0.25", "AveragingOnOff=True", "SmoothingMode[2]=True", "CwMode=False", "DelayPerPointMode=True", "HighSensitivity=False");
 		Assert.Equal(1, Flag(&Module1.GetAveragingOnOff));
 		Assert.Equal(0, Flag(&Module1.GetCwMode));
 		Assert.Equal(1, Flag(&Module1.GetDelayPerPointMode));
@@ -129,11 +125,7 @@ public unsafe class SetupTests
 			| ((delegate* unmanaged<uint, short, double, int>)&Module1.SetReferencePlaneLossValue)(1, 1, 0.5)
 			| ((delegate* unmanaged<uint, uint, int>)&Module1.SetSystemReference)(1, 1);
 		Assert.Equal(0, status);
-		string[] setup = Setup();
-		foreach (string line in new string[] { "ReferencePlaneDistance[2]=0.05", "ReferencePlaneTime[1]=1E-10", "DielectricType=4", "DielectricOtherVal=2.2", "ReferencePlanePhaseOffset[2]=45", "ReferencePlaneLossValue[1]=0.5", "SystemReference=1" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("ReferencePlaneDistance[2]=0.05", "ReferencePlaneTime[1]=1E-10", "DielectricType=4", "DielectricOtherVal=2.2", "ReferencePlanePhaseOffset[2]=45", "ReferencePlaneLossValue[1]=0.5", "SystemReference=1");
 		((delegate* unmanaged<uint, double, int>)&Module1.SetStartFrequency)(1, 1e9);
 		((delegate* unmanaged<uint, double, int>)&Module1.SetStopFrequency)(1, 1e9);
 		Assert.Equal(0, ((delegate* unmanaged<uint, short, int>)&Module1.PerformAutoReferencePlane)(1, 2));

@@ -67,11 +67,7 @@ public unsafe class SweepTraceTests
 		delegate* unmanaged<uint, short, short, short, int> assign = &Module1.AssignBackPlaneFrontPanelTriggerLineToSignal;
 		assign(1, 1, 5, 0);
 		assign(1, 2, 6, 1);
-		string[] setup = Setup();
-		foreach (string line in new string[] { "TriggerSource=2", "TriggerEdge=1", "BackplaneLineSelection=3", "HoldState=1", "KrakatoaTriggerSource=4", "TriggerSignal[0][1]=5", "TriggerSignal[1][2]=6" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("TriggerSource=2", "TriggerEdge=1", "BackplaneLineSelection=3", "HoldState=1", "KrakatoaTriggerSource=4", "TriggerSignal[0][1]=5", "TriggerSignal[1][2]=6");
 		Assert.Equal(0, ((delegate* unmanaged<uint, int>)&Module1.DisableAllInputSignals)(1));
 		Assert.DoesNotContain("TriggerSignal[0][1]=5", Setup());
 		Assert.Contains("TriggerSignal[1][2]=6", Setup());
@@ -124,11 +120,7 @@ public unsafe class SweepTraceTests
 			| ((delegate* unmanaged<uint, uint, uint, int>)&Module1.SetDataMemoryMathOperation)(1, 1, 2)
 			| ((delegate* unmanaged<uint, uint, uint, ushort, int>)&Module1.SetResponse)(1, 1, 3, 1);
 		Assert.Equal(0, status);
-		string[] setup = Setup();
-		foreach (string line in new string[] { "UserDefinedTrace[2]=2/1 port 1", "TraceFormat[1]=2", "NumberOfTraces=2", "TraceLayout=1", "ViewTraceMode[2]=1", "ActiveTraceNum=2", "NumberOfVerticalDivisions=10", "ReferenceLine[1]=5", "ReferenceValue[1]=-3.5", "MarkerMode=1", "DataMemoryMathOperation[1]=2", "Response[1]=3" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas("UserDefinedTrace[2]=2/1 port 1", "TraceFormat[1]=2", "NumberOfTraces=2", "TraceLayout=1", "ViewTraceMode[2]=1", "ActiveTraceNum=2", "NumberOfVerticalDivisions=10", "ReferenceLine[1]=5", "ReferenceValue[1]=-3.5", "MarkerMode=1", "DataMemoryMathOperation[1]=2", "Response[1]=3");
 	}
 
 	[Fact]

@@ -107,11 +107,7 @@ public unsafe class TableTests
 		File.WriteAllText(saved, "1e9 0.1 0\n");
 		Assert.Equal(FileError, load(1, Text(saved)));
 		string network = "+Network=CCircuitCapacitance=1E-12;Circuit=2;LCircuitInductance=1E-09;RCircuitResistance=50;S2P=1000000000 0.1 0 0.9 0 0.9 0 0.1 0;TransmissionLineDielectricConstant=5;TransmissionLineDielectricOtherValue=2.2;TransmissionLineImpedance=75;TransmissionLineLength=0.1;TransmissionLineLoss=0.2;TransmissionLineLossFrequency=1000000000";
-		string[] setup = Setup();
-		foreach (string line in new string[] { network, "EmbeddingDeEmbeddingPortConfig=2", "EmbeddingDeEmbedding=1", "EmbeddingDeEmbeddingS2PFileSwapPortAssignment=True", "EnableEmbeddingDeEmbedding=True", "EmbeddingDeEmbeddingApplied=True" })
-		{
-			Assert.Contains(line, setup);
-		}
+		SetupHas(network, "EmbeddingDeEmbeddingPortConfig=2", "EmbeddingDeEmbedding=1", "EmbeddingDeEmbeddingS2PFileSwapPortAssignment=True", "EnableEmbeddingDeEmbedding=True", "EmbeddingDeEmbeddingApplied=True");
 		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.SaveEmbeddingDeEmbedding)(1, Text(saved)));
 		Assert.Equal(0, Preset());
 		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.RecallEmbeddingDeEmbedding)(1, Text(saved)));
