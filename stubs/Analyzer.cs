@@ -559,6 +559,14 @@ namespace AnalyzerStandIn
 			return (float)(20 * Math.Log10(value.Magnitude));
 		}
 
+		/// <summary>
+		/// The simulated device under test at frequency f.
+		/// </summary>
+		private static Complex Device(double f)
+		{
+			return 1 / new Complex(1, f / 1e9);
+		}
+
 		private static string Point(Complex value, bool formatted)
 		{
 			return formatted ? Text(Formatted(value)) : Text(value.Real) + " " + Text(value.Imaginary);
@@ -598,7 +606,7 @@ namespace AnalyzerStandIn
 			{
 				return 0;
 			}
-			data = Frequencies().Select(f => 1 / new Complex(1, f / 1e9)).ToArray();
+			data = Frequencies().Select(Device).ToArray();
 			return trace.StartsWith("Data[") ? 0 : WrongState;
 		}
 
@@ -697,7 +705,7 @@ namespace AnalyzerStandIn
 			string driver = Text(Number("DriverPort"));
 			bool through = Number("ReceiverPort") != Number("DriverPort");
 			double power = Number("FrequencySweepPortPower[" + driver + "]");
-			IEnumerable<string> readings = Frequencies().Select(f => Text(f) + "=" + Text(power + (through ? Formatted(1 / new Complex(1, f / 1e9)) : 0)));
+			IEnumerable<string> readings = Frequencies().Select(f => Text(f) + "=" + Text(power + (through ? Formatted(Device(f)) : 0)));
 			RemoveKeys(m_Cals, "ReceiverCal");
 			m_Cals["ReceiverCal"] = "ReceiverType=" + Text(Number("ReceiverType")) + ";ReceiverPort=" + Text(Number("ReceiverPort")) + ";DriverPort=" + driver + ";" + string.Join(";", readings);
 			return 0;
