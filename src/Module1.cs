@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
 	/// <summary>
 	/// Static entry points for native callers. Each method converts C-style arguments, forwards the
@@ -2475,8 +2476,8 @@ using System.Runtime.InteropServices;
 		#region public_method_Module1_newCPP_XÁ_X__x00_GetCWFrequencyPowerCalibrationInstructionString_x00_unsigned_int_x00_char__
 
 		/// <summary>
-		/// The caller's buffer is read as the initial string and passed by ref. Nothing from the
-		/// bridge is written back into the caller's buffer by this method.
+		/// The caller's buffer is read as the initial string and passed by ref. The bridge's string is
+		/// written back, zero-terminated, into the caller's buffer, which must be large enough to hold it.
 		/// </summary>
 		[UnmanagedCallersOnly(EntryPoint = "GetCWFrequencyPowerCalibrationInstructionString")]
 		internal unsafe static int GetCWFrequencyPowerCalibrationInstructionString(uint sessionId, sbyte* instruction)
@@ -2484,8 +2485,10 @@ using System.Runtime.InteropServices;
 			// This in an interop function
 			String instruction1 = null;
 			instruction1 = new String(instruction);
-			// Any string the bridge assigns through ref stays in the managed local only.
-			return (int)(StaticBridgeClass.g_BridgeClass.GetCWFrequencyPowerCalibrationInstructionString(sessionId, ref instruction1));
+			uint retVal = StaticBridgeClass.g_BridgeClass.GetCWFrequencyPowerCalibrationInstructionString(sessionId, ref instruction1);
+			byte[] instructionBytes = Encoding.UTF8.GetBytes(instruction1 + "\0");
+			Marshal.Copy(instructionBytes, 0, (IntPtr)instruction, instructionBytes.Length);
+			return (int)retVal;
 
 		}
 		#endregion
@@ -2897,7 +2900,7 @@ using System.Runtime.InteropServices;
 		#region public_method_Module1_newCPP_XÁ_X__x00_GetAdapterRemovalCalibrationInstructions_x00_unsigned_int_x00_char__
 		/// <summary>
 		/// As with the CW instruction string, the caller's text is the input, and the bridge's ref
-		/// result is not copied back.
+		/// result is copied back into the caller's buffer.
 		/// </summary>
 		[UnmanagedCallersOnly(EntryPoint = "GetAdapterRemovalCalibrationInstructions")]
 		internal unsafe static int GetAdapterRemovalCalibrationInstructions(uint sessionId, sbyte* calInstructions)
@@ -2905,7 +2908,10 @@ using System.Runtime.InteropServices;
 			// This in an interop function
 			String calInstructions1 = null;
 			calInstructions1 = new String(calInstructions);
-			return (int)(StaticBridgeClass.g_BridgeClass.GetAdapterRemovalCalibrationInstructions(sessionId, ref calInstructions1));
+			uint retVal = StaticBridgeClass.g_BridgeClass.GetAdapterRemovalCalibrationInstructions(sessionId, ref calInstructions1);
+			byte[] calInstructionsBytes = Encoding.UTF8.GetBytes(calInstructions1 + "\0");
+			Marshal.Copy(calInstructionsBytes, 0, (IntPtr)calInstructions, calInstructionsBytes.Length);
+			return (int)retVal;
 
 		}
 		#endregion
@@ -3441,7 +3447,7 @@ using System.Runtime.InteropServices;
 		#region public_method_Module1_newCPP_XÁ_X__x00_GetFrequencySweepPowerCalibrationInstructionString_x00_unsigned_int_x00_char__
 
 		/// <summary>
-		/// The ref string starts from the caller's buffer contents, and the bridge's result is not
+		/// The ref string starts from the caller's buffer contents, and the bridge's result is
 		/// written back into that buffer.
 		/// </summary>
 		[UnmanagedCallersOnly(EntryPoint = "GetFrequencySweepPowerCalibrationInstructionString")]
@@ -3450,7 +3456,10 @@ using System.Runtime.InteropServices;
 			// This in an interop function
 			String instructionString1 = null;
 			instructionString1 = new String(instructionString);
-			return (int)(StaticBridgeClass.g_BridgeClass.GetFrequencySweepPowerCalibrationInstructionString(sessionId, ref instructionString1));
+			uint retVal = StaticBridgeClass.g_BridgeClass.GetFrequencySweepPowerCalibrationInstructionString(sessionId, ref instructionString1);
+			byte[] instructionStringBytes = Encoding.UTF8.GetBytes(instructionString1 + "\0");
+			Marshal.Copy(instructionStringBytes, 0, (IntPtr)instructionString, instructionStringBytes.Length);
+			return (int)retVal;
 
 		}
 		#endregion

@@ -138,8 +138,10 @@ public unsafe class CalibrationTests
 		Calibrate();
 		Assert.Equal(0, saveSetupAndCal(1, Text(second)));
 		Assert.Equal(0, Preset());
-		sbyte instructions = 0;
-		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetAdapterRemovalCalibrationInstructions)(1, &instructions));
+		sbyte* instructions = stackalloc sbyte[1024];
+		instructions[0] = 0;
+		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetAdapterRemovalCalibrationInstructions)(1, instructions));
+		Assert.StartsWith("1. Calibrate with the adapter on port 2", new string(instructions));
 		delegate* unmanaged<uint, double, sbyte*, sbyte*, int> perform = &Module1.PerformAdapterRemovalCalibration;
 		Assert.Equal(FileError, perform(1, 50, Text(first), Text(TempFile("missing.txt"))));
 		Assert.Equal(FileError, perform(1, 50, Text(setupOnly), Text(second)));

@@ -36,9 +36,12 @@ public unsafe class PowerReceiverTests
 			| ((delegate* unmanaged<uint, ushort, int>)&Module1.CoupleFrequencySweepPowerCalibrationPortPower)(1, 1);
 		Assert.Equal(0, status);
 		SetupHas("FrequencySweepPortPowerSlope[1]=0.5", "ApplyFrequencySweepPortPowerSlope=True", "CoupleFrequencySweepPowerCalibrationPortPower=True");
-		sbyte instruction = 0;
-		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetFrequencySweepPowerCalibrationInstructionString)(1, &instruction));
-		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetCWFrequencyPowerCalibrationInstructionString)(1, &instruction));
+		sbyte* instruction = stackalloc sbyte[1024];
+		instruction[0] = 0;
+		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetFrequencySweepPowerCalibrationInstructionString)(1, instruction));
+		Assert.EndsWith("to port 1: FrequencySweepPowerCalTargetPower -10 dBm.", new string(instruction));
+		Assert.Equal(0, ((delegate* unmanaged<uint, sbyte*, int>)&Module1.GetCWFrequencyPowerCalibrationInstructionString)(1, instruction));
+		Assert.EndsWith("to port 1: CWFrequencyPowerCalibrationTargetStopPower -10 dBm.", new string(instruction));
 
 		Assert.Equal(WrongState, applySweep(1, 1, 1));
 		Assert.Equal(WrongState, performSegmented(1, 1));
