@@ -72,7 +72,6 @@ using System.Text;
 		[UnmanagedCallersOnly(EntryPoint = "GetAveragingOnOff")]
 		internal unsafe static int GetAveragingOnOff(uint sessionId, ushort * value)
 		{
-			bool bConstant = true;
 			ushort val;
 			bool bout = false;
 
@@ -80,7 +79,7 @@ using System.Text;
 			uint retval = StaticBridgeClass.g_BridgeClass.GetAveragingOnOff(sessionId, ref bout);
 			// The bool is flattened to 1 or 0, because native callers receive the flag as an
 			// unsigned short rather than a managed bool.
-			if (bout == bConstant)
+			if (bout)
 			{
 				val = 1;
 			}
@@ -144,12 +143,11 @@ using System.Text;
 		internal unsafe static int GetSmoothingMode(uint sessionId, uint traceNum, ushort* mode)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetSmoothingMode(sessionId, traceNum, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -275,12 +273,11 @@ using System.Text;
 		internal unsafe static int GetCwMode(uint sessionId, ushort* cwOnOff)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetCwMode(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -314,12 +311,11 @@ using System.Text;
 		internal unsafe static int GetExistingRFCalHighSensistivity(uint sessionId, ushort* isHigh)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetExistingRFCalHighSensistivity(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -362,11 +358,10 @@ using System.Text;
 		internal unsafe static int GetRFCalStatus(uint sessionId, ushort* status)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetRFCalStatus(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -451,11 +446,10 @@ using System.Text;
 		internal unsafe static int GetRFCalExistStatus(uint sessionId, ushort* status)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetRFCalExistStatus(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -564,11 +558,10 @@ using System.Text;
 		internal unsafe static int GetAutoCalModuleOrientation(uint sessionId, Int16 portNum, ushort* isLeft)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetAutoCalModuleOrientation(sessionId, portNum, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -602,11 +595,10 @@ using System.Text;
 		internal unsafe static int IsAutoCalibrationComplete(uint sessionId, ushort *status)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.IsAutoCalibrationComplete(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -647,11 +639,10 @@ using System.Text;
 		internal unsafe static int IsReadyForTrueThru(uint sessionId, ushort* status)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.IsReadyForTrueThru(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -675,11 +666,10 @@ using System.Text;
 		internal unsafe static int IsReadyForIsolationAfterACTrueThru(uint sessionId, ushort* status)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal=false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.IsReadyForIsolationAfterACTrueThru(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -735,11 +725,10 @@ using System.Text;
 		internal unsafe static int GetIsThruReciprocal(uint sessionId, ushort* isThruReciprocal)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetIsThruReciprocal(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -785,11 +774,10 @@ using System.Text;
 		internal unsafe static int IsAutoCalibrationSuccessful(uint sessionId, ushort* status)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal=false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.IsAutoCalibrationSuccessful(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -813,11 +801,10 @@ using System.Text;
 		internal unsafe static int GetIsCompleteNeededMeasurement(uint sessionId, ushort* isComplete)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetIsCompleteNeededMeasurement(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -841,11 +828,10 @@ using System.Text;
 		internal unsafe static int GetIsLastRFStandardMeasurementDone(uint sessionId, ushort* done)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetIsLastRFStandardMeasurementDone(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -1071,9 +1057,8 @@ using System.Text;
 		internal unsafe static int PerformSelfTest(uint sessionId, ushort * selfTestResult)
 		{
 			// This in an interop function
-			bool bConstant = false;
 
-			uint retVal = StaticBridgeClass.g_BridgeClass.PerformSelfTest(sessionId, bConstant);
+			uint retVal = StaticBridgeClass.g_BridgeClass.PerformSelfTest(sessionId, false);
 			*selfTestResult = 0;
 
 			return (int)retVal;
@@ -1209,11 +1194,10 @@ using System.Text;
 		internal unsafe static int GetLastReadTriggerReady(uint sessionId, ushort * triggerReady)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetLastReadTriggerReady(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -1321,11 +1305,10 @@ using System.Text;
 		internal unsafe static int IsMemoryTraceAvailable(uint sessionId, uint traceNum, ushort* isAvailable)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.IsMemoryTraceAvailable(sessionId, traceNum, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -1449,11 +1432,10 @@ using System.Text;
 		internal unsafe static int GetDelayPerPointMode(uint sessionId, ushort * onOff)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetDelayPerPointMode(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -1495,12 +1477,11 @@ using System.Text;
 		internal unsafe static int GetSweepCompleteFlag(uint sessionId, uint waitTime, ushort * sweepComplete)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			// The unchecked cast keeps the bit pattern rather than clamping the value.
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetSweepCompleteFlag(sessionId, (int)waitTime, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -1538,11 +1519,10 @@ using System.Text;
 		internal unsafe static int GetHighSensitivity(uint sessionId, ushort* isHigh)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetHighSensitivity(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -1588,11 +1568,10 @@ using System.Text;
 		internal unsafe static int GetRegenerateWholeSweepCompleteFlag(uint sessionId, uint waitTime, ushort* completeFlag)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetRegenerateWholeSweepCompleteFlag(sessionId, (int)waitTime, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -1707,11 +1686,10 @@ using System.Text;
 		internal unsafe static int IsOptionAvailable(uint sessionId, ushort optionNum, ushort* isAvailable)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.IsOptionAvailable(sessionId, optionNum, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -1987,11 +1965,10 @@ using System.Text;
 		internal unsafe static int GetTimeDomainRangeSetupPhasorImpulse(uint sessionId, uint traceNum, ushort* phasorImpulse)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetTimeDomainRangeSetupPhasorImpulse(sessionId, traceNum, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -2206,11 +2183,10 @@ using System.Text;
 		internal unsafe static int GetTimeDomainGateSetupNotch(uint sessionId, uint traceNum, ushort* notch)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetTimeDomainGateSetupNotch(sessionId, traceNum, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -2318,11 +2294,10 @@ using System.Text;
 		internal unsafe static int IsTimeDomainOptionInstalled(uint sessionId, ushort* bInstalled)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.IsTimeDomainOptionInstalled(sessionId, ref bVal);
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
@@ -3923,12 +3898,11 @@ using System.Text;
 		internal unsafe static int IsAutoCalReadyForACModuleConnectionToPort2(uint sessionId, ushort * status)
 		{
 			// This in an interop function
-			bool bConstant = true;
 			ushort val;
 			bool bVal = false;
 			uint retVal = StaticBridgeClass.g_BridgeClass.IsAutoCalReadyForACModuleConnectionToPort2(sessionId, ref bVal);
 
-			if (bVal == bConstant)
+			if (bVal)
 			{
 				val = 1;
 			}
