@@ -2458,8 +2458,7 @@ using System.Text;
 		internal unsafe static int GetCWFrequencyPowerCalibrationInstructionString(uint sessionId, sbyte* instruction)
 		{
 			// This in an interop function
-			String instruction1 = null;
-			instruction1 = new String(instruction);
+			String instruction1 = new String(instruction);
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetCWFrequencyPowerCalibrationInstructionString(sessionId, ref instruction1);
 			byte[] instructionBytes = Encoding.UTF8.GetBytes(instruction1 + "\0");
 			Marshal.Copy(instructionBytes, 0, (IntPtr)instruction, instructionBytes.Length);
@@ -2881,8 +2880,7 @@ using System.Text;
 		internal unsafe static int GetAdapterRemovalCalibrationInstructions(uint sessionId, sbyte* calInstructions)
 		{
 			// This in an interop function
-			String calInstructions1 = null;
-			calInstructions1 = new String(calInstructions);
+			String calInstructions1 = new String(calInstructions);
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetAdapterRemovalCalibrationInstructions(sessionId, ref calInstructions1);
 			byte[] calInstructionsBytes = Encoding.UTF8.GetBytes(calInstructions1 + "\0");
 			Marshal.Copy(calInstructionsBytes, 0, (IntPtr)calInstructions, calInstructionsBytes.Length);
@@ -3429,8 +3427,7 @@ using System.Text;
 		internal unsafe static int GetFrequencySweepPowerCalibrationInstructionString(uint sessionId, sbyte* instructionString)
 		{
 			// This in an interop function
-			String instructionString1 = null;
-			instructionString1 = new String(instructionString);
+			String instructionString1 = new String(instructionString);
 			uint retVal = StaticBridgeClass.g_BridgeClass.GetFrequencySweepPowerCalibrationInstructionString(sessionId, ref instructionString1);
 			byte[] instructionStringBytes = Encoding.UTF8.GetBytes(instructionString1 + "\0");
 			Marshal.Copy(instructionStringBytes, 0, (IntPtr)instructionString, instructionStringBytes.Length);
