@@ -333,9 +333,9 @@ using System.Text;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetRFCalType_x00_unsigned_int_x00_short_x00_unsigned_int
 		[UnmanagedCallersOnly(EntryPoint = "SetRFCalType")]
-		internal static int SetRFCalType(uint sessionId, Int16 portNUmber, uint calType)
+		internal static int SetRFCalType(uint sessionId, Int16 portNumber, uint calType)
 		{
-			return (int)(StaticBridgeClass.g_BridgeClass.SetRFCalType(sessionId, portNUmber, calType));
+			return (int)(StaticBridgeClass.g_BridgeClass.SetRFCalType(sessionId, portNumber, calType));
 
 		}
 		#endregion
@@ -849,9 +849,9 @@ using System.Text;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetConnectorType_x00_unsigned_int_x00_short_x00_unsigned_int
 		[UnmanagedCallersOnly(EntryPoint = "SetConnectorType")]
-		internal static int SetConnectorType(uint sessionId, Int16 portNUmber, uint connectorType)
+		internal static int SetConnectorType(uint sessionId, Int16 portNumber, uint connectorType)
 		{
-			return (int)(StaticBridgeClass.g_BridgeClass.SetConnectorType(sessionId, portNUmber, connectorType));
+			return (int)(StaticBridgeClass.g_BridgeClass.SetConnectorType(sessionId, portNumber, connectorType));
 
 		}
 		#endregion
@@ -1109,17 +1109,17 @@ using System.Text;
 				bIsMemoryTrace = 0;
 			}
 
-            float[] dataFloasts = null;
+            float[] dataFloats = null;
             // The bridge allocates the array and returns it through out, so no caller buffer size
             // reaches the bridge.
-            retVal = (int)StaticBridgeClass.g_BridgeClass.GetTraceFormattedDataValues(sessionId, traceNum, bIsMemoryTrace != 0, out dataFloasts, readCount);
+            retVal = (int)StaticBridgeClass.g_BridgeClass.GetTraceFormattedDataValues(sessionId, traceNum, bIsMemoryTrace != 0, out dataFloats, readCount);
             // The copy happens only on status 0. On failure the caller's buffer is left untouched.
             if (retVal == 0)
             {
                 IntPtr dataIntPtr = (IntPtr)data;
                 // Marshal.Copy writes raw floats into unmanaged memory with no bounds check on the
                 // destination side.
-                Marshal.Copy(dataFloasts, 0, dataIntPtr, dataFloasts.Length);
+                Marshal.Copy(dataFloats, 0, dataIntPtr, dataFloats.Length);
             }
 
             return retVal;
@@ -1136,12 +1136,12 @@ using System.Text;
         internal unsafe static int GetFrequencyValues(uint sessionId, int arraySize, double* data, uint readCount)
         {
             // This in an interop function
-            double[] dataFloats = null;
-            uint retVal = StaticBridgeClass.g_BridgeClass.GetFrequencyValues(sessionId, arraySize, out dataFloats, readCount);
+            double[] dataDoubles = null;
+            uint retVal = StaticBridgeClass.g_BridgeClass.GetFrequencyValues(sessionId, arraySize, out dataDoubles, readCount);
             IntPtr dataIntPtr = (IntPtr)data;
             // Unlike GetTraceFormattedDataValues, this copy runs whatever status the bridge
             // returned.
-            Marshal.Copy(dataFloats, 0, dataIntPtr, arraySize);
+            Marshal.Copy(dataDoubles, 0, dataIntPtr, arraySize);
             return (int)retVal;
         }
 		#endregion
@@ -1336,27 +1336,27 @@ using System.Text;
 		#region public_method_Module1_newCPP_XÁ_X__x00_PerformAutoReferencePlane_x00_unsigned_int_x00_short
 
 		[UnmanagedCallersOnly(EntryPoint = "PerformAutoReferencePlane")]
-		internal static int PerformAutoReferencePlane(uint sessionId, Int16 portNUmber)
+		internal static int PerformAutoReferencePlane(uint sessionId, Int16 portNumber)
 		{
-			return (int)(StaticBridgeClass.g_BridgeClass.PerformAutoReferencePlane(sessionId, portNUmber));
+			return (int)(StaticBridgeClass.g_BridgeClass.PerformAutoReferencePlane(sessionId, portNumber));
 
 		}
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferencePlaneDistance_x00_unsigned_int_x00_short_x00_double
 		[UnmanagedCallersOnly(EntryPoint = "SetReferencePlaneDistance")]
-		internal static int SetReferencePlaneDistance(uint sessionId, Int16 portNUmber, double distance)
+		internal static int SetReferencePlaneDistance(uint sessionId, Int16 portNumber, double distance)
 		{
-			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneDistance(sessionId, portNUmber, distance));
+			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneDistance(sessionId, portNumber, distance));
 
 		}
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferencePlaneTime_x00_unsigned_int_x00_short_x00_double
 		[UnmanagedCallersOnly(EntryPoint = "SetReferencePlaneTime")]
-		internal static int SetReferencePlaneTime(uint sessionId, Int16 portNUmber, double time)
+		internal static int SetReferencePlaneTime(uint sessionId, Int16 portNumber, double time)
 		{
-			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneTime(sessionId, portNUmber, time));
+			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneTime(sessionId, portNumber, time));
 
 		}
 		#endregion
@@ -1381,18 +1381,18 @@ using System.Text;
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferencePlanePhaseOffset_x00_unsigned_int_x00_short_x00_float
 		[UnmanagedCallersOnly(EntryPoint = "SetReferencePlanePhaseOffset")]
-		internal static int SetReferencePlanePhaseOffset(uint sessionId, Int16 portNUmber, float val)
+		internal static int SetReferencePlanePhaseOffset(uint sessionId, Int16 portNumber, float val)
 		{
-			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlanePhaseOffset(sessionId, portNUmber, val));
+			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlanePhaseOffset(sessionId, portNumber, val));
 
 		}
 		#endregion
 
 		#region public_method_Module1_newCPP_XÁ_X__x00_SetReferencePlaneLossValue_x00_unsigned_int_x00_short_x00_double
 		[UnmanagedCallersOnly(EntryPoint = "SetReferencePlaneLossValue")]
-		internal static int SetReferencePlaneLossValue(uint sessionId, Int16 portNUmber, double val)
+		internal static int SetReferencePlaneLossValue(uint sessionId, Int16 portNumber, double val)
 		{
-			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneLossValue(sessionId, portNUmber, val));
+			return (int)(StaticBridgeClass.g_BridgeClass.SetReferencePlaneLossValue(sessionId, portNumber, val));
 
 		}
 		#endregion

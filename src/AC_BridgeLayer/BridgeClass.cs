@@ -141,9 +141,9 @@ namespace AC_BridgeLayer
 			return Get(sessionId, "RFCal", ref value);
 		}
 
-		public uint SetRFCalType(uint sessionId, short portNUmber, uint calType)
+		public uint SetRFCalType(uint sessionId, short portNumber, uint calType)
 		{
-			return Set(sessionId, At("RFCalType", portNUmber), calType);
+			return Set(sessionId, At("RFCalType", portNumber), calType);
 		}
 
 		public uint AbortCurrentRFCal(uint sessionId)
@@ -296,9 +296,9 @@ namespace AC_BridgeLayer
 			return Get(sessionId, "RFStandardMeasured", ref value);
 		}
 
-		public uint SetConnectorType(uint sessionId, short portNUmber, uint connectorType)
+		public uint SetConnectorType(uint sessionId, short portNumber, uint connectorType)
 		{
-			return Set(sessionId, At("ConnectorType", portNUmber), connectorType);
+			return Set(sessionId, At("ConnectorType", portNumber), connectorType);
 		}
 
 		public uint SetHoldState(uint sessionId, uint holdState)
@@ -494,19 +494,19 @@ namespace AC_BridgeLayer
 			return Set(sessionId, At("DataMemoryMathOperation", traceNum), operation);
 		}
 
-		public uint PerformAutoReferencePlane(uint sessionId, short portNUmber)
+		public uint PerformAutoReferencePlane(uint sessionId, short portNumber)
 		{
-			return Run(sessionId, "AutoReferencePlane", portNUmber);
+			return Run(sessionId, "AutoReferencePlane", portNumber);
 		}
 
-		public uint SetReferencePlaneDistance(uint sessionId, short portNUmber, double distance)
+		public uint SetReferencePlaneDistance(uint sessionId, short portNumber, double distance)
 		{
-			return Set(sessionId, At("ReferencePlaneDistance", portNUmber), distance);
+			return Set(sessionId, At("ReferencePlaneDistance", portNumber), distance);
 		}
 
-		public uint SetReferencePlaneTime(uint sessionId, short portNUmber, double time)
+		public uint SetReferencePlaneTime(uint sessionId, short portNumber, double time)
 		{
-			return Set(sessionId, At("ReferencePlaneTime", portNUmber), time);
+			return Set(sessionId, At("ReferencePlaneTime", portNumber), time);
 		}
 
 		public uint SetDielectricType(uint sessionId, uint type)
@@ -519,14 +519,14 @@ namespace AC_BridgeLayer
 			return Set(sessionId, "DielectricOtherVal", val);
 		}
 
-		public uint SetReferencePlanePhaseOffset(uint sessionId, short portNUmber, float val)
+		public uint SetReferencePlanePhaseOffset(uint sessionId, short portNumber, float val)
 		{
-			return Set(sessionId, At("ReferencePlanePhaseOffset", portNUmber), val);
+			return Set(sessionId, At("ReferencePlanePhaseOffset", portNumber), val);
 		}
 
-		public uint SetReferencePlaneLossValue(uint sessionId, short portNUmber, double val)
+		public uint SetReferencePlaneLossValue(uint sessionId, short portNumber, double val)
 		{
-			return Set(sessionId, At("ReferencePlaneLossValue", portNUmber), val);
+			return Set(sessionId, At("ReferencePlaneLossValue", portNumber), val);
 		}
 
 		public uint SetSystemReference(uint sessionId, uint type)

@@ -27,7 +27,7 @@ namespace AC_BridgeLayer
 		uint GetCwMode(uint sessionId, ref bool value);
 		uint SetCwNumberOfPoints(uint sessionId, uint cwPoints);
 		uint GetExistingRFCalHighSensistivity(uint sessionId, ref bool value);
-		uint SetRFCalType(uint sessionId, short portNUmber, uint calType);
+		uint SetRFCalType(uint sessionId, short portNumber, uint calType);
 		uint AbortCurrentRFCal(uint sessionId);
 		uint GetRFCalStatus(uint sessionId, ref bool value);
 		uint SetRFCalStatus(uint sessionId, bool status);
@@ -58,7 +58,7 @@ namespace AC_BridgeLayer
 		uint IsAutoCalibrationSuccessful(uint sessionId, ref bool value);
 		uint GetIsCompleteNeededMeasurement(uint sessionId, ref bool value);
 		uint GetIsLastRFStandardMeasurementDone(uint sessionId, ref bool value);
-		uint SetConnectorType(uint sessionId, short portNUmber, uint connectorType);
+		uint SetConnectorType(uint sessionId, short portNumber, uint connectorType);
 		uint SetHoldState(uint sessionId, uint holdState);
 		uint SaveTxtFile(uint sessionId, uint type, string filePath);
 		uint SaveSxPFile(uint sessionId, uint type, string filePath);
@@ -92,13 +92,13 @@ namespace AC_BridgeLayer
 		uint StoreDataToMemory(uint sessionId, uint traceNum);
 		uint IsMemoryTraceAvailable(uint sessionId, uint traceNum, ref bool value);
 		uint SetDataMemoryMathOperation(uint sessionId, uint traceNum, uint operation);
-		uint PerformAutoReferencePlane(uint sessionId, short portNUmber);
-		uint SetReferencePlaneDistance(uint sessionId, short portNUmber, double distance);
-		uint SetReferencePlaneTime(uint sessionId, short portNUmber, double time);
+		uint PerformAutoReferencePlane(uint sessionId, short portNumber);
+		uint SetReferencePlaneDistance(uint sessionId, short portNumber, double distance);
+		uint SetReferencePlaneTime(uint sessionId, short portNumber, double time);
 		uint SetDielectricType(uint sessionId, uint type);
 		uint SetDielectricOtherVal(uint sessionId, double val);
-		uint SetReferencePlanePhaseOffset(uint sessionId, short portNUmber, float val);
-		uint SetReferencePlaneLossValue(uint sessionId, short portNUmber, double val);
+		uint SetReferencePlanePhaseOffset(uint sessionId, short portNumber, float val);
+		uint SetReferencePlaneLossValue(uint sessionId, short portNumber, double val);
 		uint SetSystemReference(uint sessionId, uint type);
 		uint SetDelayPerPointMode(uint sessionId, bool onOff);
 		uint GetDelayPerPointMode(uint sessionId, ref bool value);
