@@ -1,4 +1,4 @@
-/* Calls a few jobs of Program.so, as a C test program would, and prints what came back. */
+/* Calls a few entry points of Program.so, as a C test program would, and prints what came back. */
 #include <stdio.h>
 
 int FinishEnumerateDevices(void);

@@ -1,6 +1,6 @@
 // A plain stand-in for the vector network analyzer, the application that drives it and its accessories
 // (the AutoCal module and the power meter), which can't be had here. It is not the device: it keeps every
-// setting it is sent, answers each query from what it kept, runs the rules the bridge's jobs need and
+// setting it is sent, answers each query from what it kept, runs the rules the bridge's calls need and
 // simulates one device under test. Preset restores its own plain defaults; the factory data (first use,
 // serial number), the service log and the installed options survive a Preset.
 //
